@@ -1,0 +1,9 @@
+using Microsoft.VisualBasic.PowerPacks;
+using System.Windows.Forms;
+using FendaTec;
+namespace FendaTec
+{
+    public partial class Form_Transfer_money_Remove : Form
+    {
+    }
+}

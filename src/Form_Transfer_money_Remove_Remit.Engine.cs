@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+using IrisSkin2;
+using System.Transactions;
+using System.Web;
+
+namespace FendaTec
+{
+    public partial class Form_Transfer_money_Remove : Form
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+using IrisSkin2;
+using Microsoft.Reporting.WinForms;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Transactions;
+using System.Runtime.InteropServices.ComTypes;
+using System.Drawing.Imaging;
+using System.Web;
+using System.Net.Http;
+
+namespace FendaTec
+{
+    public partial class Form_Transfer_money_Remove : Form
+    {
+    }
+}

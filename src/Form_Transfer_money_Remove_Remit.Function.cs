@@ -1,0 +1,12 @@
+using System.Transactions;
+using System.Windows.Forms;
+using IrisSkin2;
+using Microsoft.Reporting.WinForms;
+using System.Web;
+
+namespace FendaTec
+{
+    public partial class Form_Transfer_money_Remove : Form
+    {
+    }
+}

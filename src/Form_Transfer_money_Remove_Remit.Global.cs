@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+using IrisSkin2;
+using System.Web;
+
+namespace FendaTec
+{
+    public partial class Form_Transfer_money_Remove : Form
+    {
+    }
+}

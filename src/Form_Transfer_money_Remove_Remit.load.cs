@@ -1,0 +1,22 @@
+using System.Transactions;
+using System.Windows.Forms;
+using IrisSkin2;
+using Microsoft.Reporting.WinForms;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Runtime.InteropServices.ComTypes;
+using System.Drawing.Imaging;
+using System.Web;
+using System.Net.Http; 
+
+namespace FendaTec
+{
+    public partial class Form_Transfer_money_Remove : Form
+    {
+        public Form_Transfer_money_Remove()
+        {
+            // This must run first, so the designer controls exist before anything else uses them.
+            InitializeComponent();
+        }
+    }
+}
