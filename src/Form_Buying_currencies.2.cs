@@ -1,10 +1,6 @@
 using IBSLinkService;
-using IrisSoft.BarCode.Code;
-using IrisSoft.BarCode.Image;
-using IrisSoft.FormLib;
 using Microsoft.CSharp.RuntimeBinder;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.PowerPacks;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Drawing;

@@ -739,7 +739,7 @@ private void button_Exit_Click_1(object sender, EventArgs e)
         {
             try
             {
-Form_Financial_system.financisl_tbc.Controls.Remove(Form_Financial_system.financisl_tbc.SelectedTab);
+Program.tbc.Controls.Remove(Program.tbc.SelectedTab);
 
 }
 catch (Exception ero)

@@ -7,6 +7,10 @@ using System.Management;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using System.Data.SqlClient;
+using Rootobject = FendaTec.GET_Detl.Rootobject;
+using Listcurr = FendaTec.GET_Detl.Listcurr;
+using Listid = FendaTec.GET_Detl.Listid;
+using Regionslist = FendaTec.GET_Detl.Regionslist;
 
 namespace FendaTec
 {
@@ -1562,6 +1566,40 @@ namespace FendaTec
 
 
             
+        }
+    }
+
+    /// <summary>The UserLogin request of backgroundWorker1_DoWork, named as the request of send_Login.</summary>
+    class gb<T1, T2, T3, T4, T5, T6, T7, T8>
+    {
+        public gb(T1 login_user, T2 login_pass, T3 infopc, T4 branchesvalue, T5 key, T6 macAddres, T7 appVer, T8 PCNAME)
+        {
+            this.login_user = login_user;
+            this.login_pass = login_pass;
+            this.infopc = infopc;
+            this.branchesvalue = branchesvalue;
+            this.key = key;
+            this.macAddres = macAddres;
+            this.appVer = appVer;
+            this.PCNAME = PCNAME;
+        }
+
+        public T1 login_user { get; }
+        public T2 login_pass { get; }
+        public T3 infopc { get; }
+        public T4 branchesvalue { get; }
+        public T5 key { get; }
+        public T6 macAddres { get; }
+        public T7 appVer { get; }
+        public T8 PCNAME { get; }
+    }
+
+    /// <summary>The login reply of backgroundWorker1_DoWork; dpe shows the server's message, as GET_Detl.Get_Rootobject1.dpd.</summary>
+    class gd : GET_Detl.Get_Rootobject1
+    {
+        public void dpe()
+        {
+            dpd();
         }
     }
 }

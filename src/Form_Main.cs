@@ -7,7 +7,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Reflection;
 using System.Threading;
-using FendaTec.SAD;
 using Newtonsoft.Json;
 
 namespace FendaTec

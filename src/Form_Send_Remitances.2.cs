@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using WIA;
 using System.Drawing;
 using System.Drawing.Printing;
-using IrisSkin2;
 using Microsoft.Reporting.WinForms;
 using Microsoft.VisualBasic;
 

@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
-using TRX.BLL;
-using TRX_LinkService;
-using TRXDll;
 using System.IdentityModel.Metadata;
 using System.Net.NetworkInformation;
 

@@ -9,7 +9,6 @@ using Microsoft.VisualBasic;
 
 using VB = Microsoft.VisualBasic;
 using System.Data.SqlClient;
-using IrisSkin2;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
 using System.Diagnostics.Eventing.Reader;

@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
-using TrxService;
 
 
 namespace FendaTec

@@ -9,7 +9,6 @@ using System.Net.NetworkInformation;
 using System.Windows;
 using Newtonsoft.Json.Linq;
 using System.Security.Cryptography;
-using static Type_System.Form_EXPORT_RESUIT;
 
 namespace FendaTec
 {

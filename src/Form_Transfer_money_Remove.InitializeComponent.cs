@@ -1,6 +1,4 @@
-using Microsoft.VisualBasic.PowerPacks;
 using System.Windows.Forms;
-using IrisSkin2;
 //Form designer inserts code to InitializeComponent method,
 namespace FendaTec
 {

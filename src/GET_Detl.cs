@@ -56,5 +56,73 @@ namespace FendaTec
             }
             catch { }
         }
+
+        /// <summary>The login reply (UserLogin), as Form_Login reads it.</summary>
+        public class Rootobject
+        {
+            public string Status { get; set; }
+            public string UserName { get; set; }
+            public string Msg { get; set; }
+            public string UniqCode { get; set; }
+            public string AgentName { get; set; }
+            public string TELL_ID { get; set; }
+            public int SHOW_BALANC { get; set; }
+            public string Region { get; set; }
+            public string sessionKey { get; set; }
+            public string clientKey { get; set; }
+            public string CheckUpdate { get; set; }
+            public string QryPriv { get; set; }
+            public string Mov_Txt { get; set; }
+            public string sysDate { get; set; }
+            public string Link { get; set; }
+            public string OtherPriv { get; set; }
+            public System.Data.DataTable UserPriv { get; set; }
+            public System.Data.DataTable ListCurr { get; set; }
+            public System.Data.DataTable ListIDS { get; set; }
+            public System.Data.DataTable RegionsList { get; set; }
+        }
+
+        public class Listcurr
+        {
+            public string CUR_CODE { get; set; }
+            public string CurrencyCode { get; set; }
+            public string CurrencyArDesc { get; set; }
+            public string MinAmount { get; set; }
+            public string MaxAmount { get; set; }
+            public string SEND_ALLOWED { get; set; }
+            public string RECIV_ALLOWED { get; set; }
+        }
+
+        public class Listid
+        {
+            public string CODE { get; set; }
+            public string DESC_ARAB { get; set; }
+            public string LENGTH { get; set; }
+            public string CHECK_EXPIRE { get; set; }
+            public string SEND_ALLOWED { get; set; }
+            public string RECIV_ALLOWED { get; set; }
+        }
+
+        public class Regionslist
+        {
+            public string Region_Id { get; set; }
+            public string Region_Name { get; set; }
+            public string PaidOptions { get; set; }
+            public string ExtraComm { get; set; }
+            public string CountryCode { get; set; }
+            public string IsPublic { get; set; }
+            public string SendApprove { get; set; }
+        }
+
+        /// <summary>Holds a login reply for the UI thread; dpd shows the server's message of a refused login.</summary>
+        public class Get_Rootobject1
+        {
+            public Rootobject Rootobject1;
+
+            public void dpd()
+            {
+                CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", Rootobject1.Msg);
+            }
+        }
     }
 }

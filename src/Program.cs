@@ -12,7 +12,7 @@ namespace FendaTec
     {
         public static System.Timers.Timer timer;
         public static DataAccessLayer DCL = new DataAccessLayer();
-        public static string apiUrl = "https://remit.example:7050/restWS_BR/resources/DWS/";
+        public static string apiUrl = System.Configuration.ConfigurationManager.AppSettings["apiUrl"] ?? "https://remit.example:7050/restWS_BR/resources/DWS/";
         public static int width_pixel = 500;
         public static int height_pixel = 300;
         public static string Method_Name;

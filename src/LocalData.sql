@@ -1,0 +1,16 @@
+CREATE TABLE user_s (ID TEXT, user_id TEXT, user_name TEXT, ky TEXT, state_e TEXT);
+INSERT INTO user_s (ID, user_id, user_name, ky, state_e) VALUES ('1', '', '', '', '0');
+CREATE TABLE uo (pa TEXT);
+INSERT INTO uo (pa) VALUES ('');
+CREATE TABLE Country (CountryID TEXT, CountryName TEXT);
+CREATE TABLE Purposes (PurPose_id TEXT, PurPose_AR_name TEXT);
+CREATE TABLE Currency_s (order_f INTEGER, CurrencyCode TEXT, CurrencyArDesc TEXT, CUR_CODE TEXT);
+CREATE TABLE Currency_s_Me (ExpType TEXT, SysCode TEXT, ExpCode TEXT, SysDesc TEXT);
+CREATE TABLE SubAccSeq (SubAcc TEXT, Alias TEXT);
+CREATE TABLE RegionsDtl (Region_Id TEXT, UniqCode TEXT, AgentName TEXT);
+CREATE TABLE Region (CountryCode TEXT, Region_Id TEXT, Region_Name TEXT);
+CREATE TABLE Srvc (CODE TEXT, DESC_ARAB TEXT, LENGTH TEXT, toLength TEXT, ShowImage TEXT);
+CREATE TABLE Srvc_wa (CODE TEXT, DESC_ARAB TEXT, LENGTH TEXT, toLength TEXT, ShowImage TEXT);
+CREATE TABLE agents (AgentCode TEXT, AgentAName TEXT);
+CREATE TABLE DESC_ARAB1 (CODE TEXT, DESC_ARAB TEXT);
+CREATE TABLE Remit_Sync_Transfer (TheNumber TEXT, REMIT_CODE TEXT, REMIT_DATE TEXT, MyResult_State TEXT, MyResult_Description TEXT, FromSnd TEXT);

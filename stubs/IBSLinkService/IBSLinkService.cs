@@ -1,0 +1,4 @@
+// Stand-in for the IBS transfer network (an outside service).
+namespace IBSLinkService
+{
+}
