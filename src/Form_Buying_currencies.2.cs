@@ -183,8 +183,8 @@ namespace FendaTec
                         button_Update.Enabled = true;
                         button_Exit.Enabled = true;
                         button_cancle.Enabled = true;
-                        statusDesc.Text = "0";
-                        stCode.Text = "مفتوحة";
+                        statusDesc.Text = "مفتوحة";
+                        stCode.Text = "0";
                         transDateLB.Text = DateTime.Now.ToString("yyyy/MM/dd hh:mm:ss");
                         execUser.Text = Program.name_User;
                         userBranch.Text = Program.Branches_Name;

@@ -354,6 +354,7 @@ namespace FendaTec
                 button_resave.Enabled = false;
                 button_cancle.Enabled = false;
                 SignMatching.Enabled = true;
+                OperationType.Enabled = true;
             }
             catch { };
         }
@@ -404,6 +405,7 @@ namespace FendaTec
                     SignMatching.Visible = false;
                     // Deposits skip the signature check, so the flag is set right away.
                     signTrue = true;
+                    OperationType1.SelectedIndex = 0;
                 }
                 else
                 {
@@ -415,6 +417,7 @@ namespace FendaTec
                     // Each switch to withdrawal clears any earlier match, so the signature has to
                     // be checked again.
                     signTrue = false;
+                    OperationType1.SelectedIndex = 1;
                 }
             }
             catch { };
@@ -670,6 +673,7 @@ namespace FendaTec
                 button_Update.Enabled = true;
                 button_approve.Enabled = false;
                 button_cancle.Enabled = false;
+                OperationType.Enabled = false;
 
                 clientMobile.ReadOnly = true;
             }

@@ -7,6 +7,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Reflection;
 using System.Threading;
+using FendaTec.SAD;
 using Newtonsoft.Json;
 
 namespace FendaTec
@@ -147,6 +148,7 @@ namespace FendaTec
                 Application.ExitThread();
                 Application.Exit();
             }
+            From_login.Dispose();
 
             if (Program.state_log == "yes")
             {
@@ -158,11 +160,13 @@ namespace FendaTec
                 {
                     Form_Chang_pass Form_pass = new Form_Chang_pass();
                     Form_pass.ShowDialog();
+                    Form_pass.Dispose();
                     Form_Login From_login11 = new Form_Login();
                     From_login11.ShowDialog();
                     if (From_login11.Check_log_user)
                     {
                     }
+                    From_login11.Dispose();
                 }
 
 
@@ -1059,6 +1063,7 @@ namespace FendaTec
             Program.state_log = "yes";
             Form_Login From_login = new Form_Login();
             From_login.ShowDialog();
+            From_login.Dispose();
 
         }
 
@@ -1330,7 +1335,7 @@ namespace FendaTec
 
             if (Program.SANAD_SARF == 1 || Program.interBranch_Sarf == 1)
             {
-                From_CashOut Data = new From_CashOut();
+                Form_CashInOut Data = new Form_CashInOut();
                 if (tab_show(Data.Text) == false)
                 { AddNewTab(Data); }
             }
@@ -1348,7 +1353,7 @@ namespace FendaTec
 
             if (Program.FundsInventory == 1)
             {
-                Form_FundsInventory Data = new Form_FundsInventory();
+                Form_FundsInventoryReports Data = new Form_FundsInventoryReports();
                 if (tab_show(Data.Text) == false)
                 { AddNewTab(Data); }
             }
@@ -1365,7 +1370,7 @@ namespace FendaTec
         {
             if (Program.FUND_TO_TREASURY == 1 || Program.TREASURY_TO_FUND == 1 || Program.FUND_TREASURY_APPROVAL==1)
                 {
-                    Form_FundsTreasuries Data = new Form_FundsTreasuries();
+                    Form_FundsTreasuriesReports Data = new Form_FundsTreasuriesReports();
                     if (tab_show(Data.Text) == false)
                     { AddNewTab(Data); }
                 }
@@ -1380,7 +1385,7 @@ namespace FendaTec
         {
             if (Program.TransferFromToAccount == 1)
                 {
-                    Form_TransferFromAccToAcc Data = new Form_TransferFromAccToAcc();
+                    Form_TransferFromToAccReport Data = new Form_TransferFromToAccReport();
                     if (tab_show(Data.Text) == false)
                     { AddNewTab(Data); }
                 }

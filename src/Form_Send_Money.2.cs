@@ -28,21 +28,6 @@ namespace FendaTec
     public partial class Form_Send_Money : Form
     {
 
-        #region "Calls Events PURPOSE_DESCRIPTION"
-            /// <summary>
-            /// Tab out of the description saves the transfer. tab is a one-shot flag: the
-            /// PreviewKeyDown handler sets it, and the Leave handler that acts on it clears it.
-            /// </summary>
-            private void PURPOSE_DESCRIPTION_Leave(object sender, EventArgs e)
-            {
-                PURPOSE_DESCRIPTION.BackColor = Color.White;
-                if ((tab == true))
-                {
-                    button_Save_Click(sender, e);
-                    tab = false;
-                }
-            }
-        #endregion
 
         #region "Calls Events BEN_NAME"
             private void BEN_NAME_Enter(object sender, System.EventArgs e)

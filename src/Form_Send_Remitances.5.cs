@@ -27,6 +27,7 @@ namespace FendaTec
         public static String SENDER_RECID_ISSUE_DATE = "";
         public static String SENDER_EXP_DATE = "";
         public static String SENDER_ISSUE_PLACE = "";
+        public static String BEN_ISSUE_PLACE = "";
         // Data Card Type 
         public static String Data_card_Type = "";
         #region Class
@@ -64,11 +65,19 @@ namespace FendaTec
             public double MinAmount { get; set; }
             public double MaxAmount { get; set; }
             public double EXCHRAT { get; set; }
+            public string P_OUTCOM { get; set; }
+            public string p_SUPER_HO { get; set; }
+            public string p_SUPER_BR { get; set; }
+            public string P_FEE { get; set; }
+            public string p_REC_AG { get; set; }
+            public string p_SEND_AG { get; set; }
+            public string p_OUR_ACC { get; set; }
+            public double ORIGINALFEE { get; set; }
         }
 
         public class Rootobject
         {
-            public Class1[] Property1 { get; set; }
+            public Form_Transfer_money.Class1[] Property1 { get; set; }
         }
 
 
@@ -98,6 +107,19 @@ namespace FendaTec
             public string P_DELIVER_DATE { get; set; }
             public string P_OUTCOM_SEQ { get; set; }
             public string P_REMIT_SEQ { get; set; }
+        }
+        /// <summary>
+        /// The service calls of the methods below, by the service's own method names: the one back end of
+        /// Class2 (Program.apiUrl), the replies read as these callers read them.
+        /// </summary>
+        static class Apps
+        {
+            static string Call(string method, object input) { return new Class2().api_Process(method, input); }
+            public static DataTable Get_Remittance_Batches(object input) { return JsonConvert.DeserializeObject<DataTable>(Call("Get_Remittance_Batches", input)); }
+            public static DataTable Get_Remit_Information(object input) { return JsonConvert.DeserializeObject<DataTable>(Call("Get_Remit_Information", input)); }
+            public static string Get_Fee_Amount(object input) { return Call("Get_Fee_Amount", input); }
+            public static string Get_Exch_Rate(object input) { return Call("Get_Exch_Rate", input); }
+            public static string Get_ExchRate_SP(object input) { return Call("Get_ExchRate_SP", input); }
         }
         #endregion
 
@@ -617,92 +639,6 @@ namespace FendaTec
                 #endregion
             }
             catch { }
-        }
-
-        /// <summary>
-        /// Converts the amount using a rate row from the service; oper_math in that row picks
-        /// division or multiplication.
-        /// </summary>
-        void getExchRateValues()
-        {
-            try
-            {
-
-                string V_ToAgent = "";
-                this.Invoke((MethodInvoker)delegate
-                {
-                    if (ToAgent.Text.Trim() != string.Empty)
-                    {
-                        V_ToAgent = ToAgent.SelectedValue.ToString();
-                    }
-                });
-                object input = null;
-                this.Invoke((MethodInvoker)delegate
-                {
-                    try
-                    {
-                        input = new
-                        {
-                            pun = Program.ID_User,
-                            remittance_id = 1,
-                            _BRANCH = Program.Branches_ID,
-                            remittance_type = RegionId.SelectedValue,
-                            to_agent = V_ToAgent,
-                            to_currency = ORIGINATION_CURRENCY.SelectedValue,
-                            from_currency = DESTINATION_CURRENCY.SelectedValue,
-
-                            mac = Program.PCNAME,
-                            terminalid = Program.MAC_Address,
-                            userid = Program.Computer_Name,
-                            ip = System.Environment.UserName,
-                            motherBoard = Program.IP_Address,
-                            PCNAME_MAC = Program.ID_MotherBoard,
-                            TELLID = Program.ID_MAC,
-                            BANK_CHRG = Program.TELL_ID
-                        };
-                    }
-                    catch { }
-                });
-                string result_rate = Apps.Get_ExchangeRate(input).ToString();
-
-                try
-                {
-                    // The service answers "0" when there is no rate. Otherwise the text is a JSON
-                    // DataSet, and only the first row of its first table is read.
-                    if (result_rate.ToString() != "0")
-                    {
-                        DataSet dtset_r = (DataSet)JsonConvert.DeserializeObject<DataSet>(result_rate.ToString());
-                       
-                        DataTable SU = dtset_r.Tables[0];
-
-
-
-                        this.Invoke((MethodInvoker)delegate
-                        {
-                            // Only s_rate is used. An oper_math of "1" multiplies it by the
-                            // amount: s_rate 3.75 and amount 100 give 375. Any oper_math other
-                            // than "0" or "1" leaves TRANSACTION_AMOUNT unchanged.
-                            if (SU.Rows[0]["oper_math"].ToString() == "0")
-                            {
-                                TRANSACTION_AMOUNT.Text = Convert.ToString(Convert.ToDouble(SU.Rows[0]["s_rate"].ToString()) / Convert.ToDouble(ORIGINATION_AMOUNT.Text));
-                            }
-                            else if (SU.Rows[0]["oper_math"].ToString() == "1")
-                            {
-                                TRANSACTION_AMOUNT.Text = Convert.ToString(Convert.ToDouble(SU.Rows[0]["s_rate"].ToString()) * Convert.ToDouble(ORIGINATION_AMOUNT.Text));
-                            }
-                        });
-
-
-                    }
-
-                }
-                catch
-                {
-
-                }
-            }
-            catch
-            { }
         }
 
         #region getExchRateValues

@@ -11,6 +11,523 @@ namespace FendaTec
 {
     public partial class Form_Send_Remitances : Form
     {
+        public Form_Send_Remitances()
+        {
+            InitializeComponent();
+        }
+
+        Class2 cl = new Class2();
+        DataAccessLayer DCL = new DataAccessLayer();
+        object input;
+        string resultData;
+        DataTable dt_view;
+        bool tab, CH_Spac, ch_reg;
+        string REQUEST_CODE, Get_Name_h, PRMTYPE;
+        string s_CLIENT_ACCOUNT = "", s_BRA_NAME = "", Ben_CLIENT_ACCOUNT = "", Ben_BRA_NAME = "";
+        decimal s_CRNT_BAL, Ben_CRNT_BAL;
+        int BEN_ID_TYPE, BEN_NATIONALITY, SENDER_ID_TYPE, SENDER_NATIONALITY;
+        int FEE_CHANGED, FeeCncl, FeeCurr_R, FeeCurr_R_EXCH, PaidCurrCode, fixingAgents, signTrue;
+        double FeeAmount_R, MinAmount_R, MaxAmount_R, FeeAmount_R_EXCH, MinAmount_R_EXCH, MaxAmount_R_EXCH, EXCHRAT;
+        double ORIGINALFEE, PaidCommision, HO_COMM, REC_COMM, SEND_COMM, SUMREMITAMOUNT, FEEEXCHANGERATE, OrigExchRate, DestExchRate;
+        string p_OUTCOM, p_SUPER_HO, p_SUPER_BR, P_FEE, p_REC_AG, p_SEND_AG, p_OUR_ACC;
+        // The rate box of getExcPrice, which nothing calls; the screen has no such box.
+        TextBox EXChRate = new TextBox();
+
+        /// <summary>
+        /// A look-up with its key column as whole numbers, so that a key set as a number (967, 886,
+        /// Program.Region) finds its row; rows whose key is not a number are left out.
+        /// </summary>
+        internal static DataTable Keyed(DataTable from, string key)
+        {
+            DataTable t = from.Clone();
+            t.Columns[key].DataType = typeof(int);
+            int n;
+            foreach (DataRow r in from.Rows)
+                if (int.TryParse(r[key].ToString(), out n)) t.ImportRow(r);
+            return t;
+        }
+
+        /// <summary>
+        /// Fills the lists from the look-ups kept at login (the local database, else Program's tables),
+        /// then starts a new remittance.
+        /// </summary>
+        private void Form_Send_Remitances_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                DataTable dt = DCL.SelectData("select CurrencyCode , CurrencyArDesc from Currency_s order by order_f");
+                if (dt.Rows.Count == 0 && Program.DataTable_Currency != null) dt = Program.DataTable_Currency;
+                DESTINATION_CURRENCY.DataSource = Keyed(dt, "CurrencyCode");
+                DESTINATION_CURRENCY.DisplayMember = "CurrencyArDesc";
+                DESTINATION_CURRENCY.ValueMember = "CurrencyCode";
+                FEE_CUR_CODE.SelectedIndexChanged -= new EventHandler(FEE_CUR_CODE_SelectedIndexChanged);
+                FEE_CUR_CODE.DataSource = Keyed(dt, "CurrencyCode");
+                FEE_CUR_CODE.DisplayMember = "CurrencyArDesc";
+                FEE_CUR_CODE.ValueMember = "CurrencyCode";
+                FEE_CUR_CODE.SelectedIndexChanged += new EventHandler(FEE_CUR_CODE_SelectedIndexChanged);
+                ORIGINATION_CURRENCY.DataSource = Keyed(dt, "CurrencyCode");
+                ORIGINATION_CURRENCY.DisplayMember = "CurrencyArDesc";
+                ORIGINATION_CURRENCY.ValueMember = "CurrencyCode";
+            }
+            catch { }
+            try
+            {
+                DataTable dt = DCL.SelectData("select PurPose_id,PurPose_AR_name from Purposes order by PurPose_id");
+                if (dt.Rows.Count == 0 && Program.DataTable_PURPOSE_ID != null) dt = Program.DataTable_PURPOSE_ID;
+                PURPOSE_ID.DataSource = Keyed(dt, "PurPose_id");
+                PURPOSE_ID.DisplayMember = "PurPose_AR_name";
+                PURPOSE_ID.ValueMember = "PurPose_id";
+            }
+            catch { }
+            try
+            {
+                // COUNTRY_SelectedValueChanged filters this shared table's view, so the list is bound to it.
+                Program.DataTable_Region = Keyed(Program.DataTable_Region, "Region_Id");
+                RegionId.DataSource = Program.DataTable_Region;
+                RegionId.DisplayMember = "Region_Name";
+                RegionId.ValueMember = "Region_Id";
+            }
+            catch { }
+            try
+            {
+                DataTable dt = DCL.SelectData("select CountryID, CountryName from Country");
+                if (dt.Rows.Count == 0 && Program.DataTable_CountryCode != null) dt = Program.DataTable_CountryCode;
+                COUNTRY.DataSource = Keyed(dt, "CountryID");
+                COUNTRY.DisplayMember = "CountryName";
+                COUNTRY.ValueMember = "CountryID";
+            }
+            catch { }
+            button_New_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Issues the remittance: the checks of button_Edit_Click, a confirmation, then the
+        /// DeskBr_SendeRemit_UP2 payload marked new (IS_EDIT 1) under this entry's REQUEST_CODE. The
+        /// reply's code, sequence and status are shown, and a remittance ready to pay prints its receipt.
+        /// </summary>
+        private void button_Save_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Sum_Total_AMOUNT();
+            }
+            catch
+            {
+            }
+            if (Program.FTACCOUNT == 0 && (radioButton_account.Checked || radioButton_pop_account.Checked))
+            {
+                CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "ليس لديك صلاحية لإرسال حوالات من إلى حساب");
+                return;
+            }
+            if (GlobalCode.Text.Trim() == "-" || GlobalCode.Text.Trim() == "_")
+            {
+                GlobalCode.Text = "";
+            }
+            if (FEE_AMOUNT.Text.Trim() == string.Empty)
+            {
+                ORIGINATION_AMOUNT_Leave(sender, e);
+                this.Refresh();
+            }
+            if (FEE_AMOUNT.Text.Trim() == "")
+            {
+                return;
+            }
+            if ((radioButton_account.Checked == true && SENDER_ACCOUNT.Text.Trim() != "" && SENDER_DELEGATE.Text.Trim() == ""))
+            {
+                CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "قم بكتابة إسم المرسل");
+                SENDER_DELEGATE.Focus();
+                return;
+            }
+            if (COUNTRY.Text.Trim() == string.Empty)
+            {
+                CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "قم بإختيار الدولة من القائمة ");
+                COUNTRY.DroppedDown = true;
+                COUNTRY.Focus();
+                return;
+            }
+            else if (RegionId.Text.Trim() == string.Empty)
+            {
+                CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "قم بإختيار المنطقة من القائمة");
+                RegionId.DroppedDown = true;
+                RegionId.Focus();
+                return;
+            }
+            else if (ORIGINATION_AMOUNT.Text.Trim() == string.Empty)
+            {
+                CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "قم بإدخال مبلغ الحوالة");
+                ORIGINATION_AMOUNT.Focus();
+                return;
+            }
+            else if (ORIGINATION_CURRENCY.Text.Trim() == string.Empty)
+            {
+                CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "قم بإختيار عملة الحوالة");
+                ORIGINATION_CURRENCY.DroppedDown = true;
+                ORIGINATION_CURRENCY.Focus();
+                return;
+            }
+            if (PURPOSE_ID.Text.Trim() == string.Empty)
+            {
+                CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "قم بإختيار الغرض من الحوالة");
+                PURPOSE_ID.DroppedDown = true;
+                PURPOSE_ID.Focus();
+                return;
+            }
+            else if (SENDER_NAME.Text.Trim() == string.Empty)
+            {
+                CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "قم بإدخال أسم المرسل");
+                SENDER_NAME.Focus();
+                return;
+            }
+            else if (BEN_NAME.Text.Trim() == string.Empty)
+            {
+                CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "قم بإدخال أسم المستلم");
+                BEN_NAME.Focus();
+                return;
+            }
+            Sum_Total_AMOUNT();
+            if (CLS_MessagBox.Messag_Data_return_Check("save", "إصدار حوالة", "تأكيد عملية إصدار حوالة بمبلغ وقدره/ " + ORIGINATION_AMOUNT.Text.Trim() + " " + ORIGINATION_CURRENCY.Text + " إلى/ " + BEN_NAME.Text.Trim()) == false)
+            {
+                return;
+            }
+            int ToAgent_SelectedValue = 0;
+            if (ToAgent.Text.Trim() != "")
+            {
+                ToAgent_SelectedValue = Convert.ToInt32(ToAgent.SelectedValue);
+            }
+            int From_Type = radioButton_cash.Checked ? 1 : 2;
+            int To_Type = radioButton_pop_cash.Checked ? 1 : 2;
+            if (s_CLIENT_ACCOUNT == "")
+            {
+                s_CLIENT_ACCOUNT = "0";
+            }
+            if (Ben_CLIENT_ACCOUNT == "")
+            {
+                Ben_CLIENT_ACCOUNT = "0";
+            }
+            input = new
+            {
+                UNIQ_CODE = Program.UniqCode,
+                BR_CODE = Program.Branches_ID,
+                CURR_CODE = Program.ID_User.ToString().Trim(),
+                P_REMIT_CODE = REQUEST_CODE,
+                REGION_ID = RegionId.SelectedValue,
+                AGENT_NAME = ToAgent_SelectedValue,
+                SENDER_NAME = SENDER_NAME.Text.Trim(),
+                BEN_NAME = BEN_NAME.Text.Trim(),
+                FROM_COUNTRY = COUNTRY.SelectedValue,
+                TO_COUNTRY = RegionId.SelectedValue,
+                BEN_ADDRESS = BEN_ADDRESS.Text.Trim(),
+                SENDER_MOBILE = SENDER_MOBILE.Text.Trim(),
+                BEN_MOBILE = BEN_MOBILE.Text.Trim(),
+                PURPOSE_ID = PURPOSE_ID.SelectedValue,
+                P_ORGN_CODE = Convert.ToInt32(ORIGINATION_CURRENCY.SelectedValue),
+                P_ORGN_AMNT = Convert.ToDouble(ORIGINATION_AMOUNT.Text.Trim()),
+                SEND_NOTE = SEND_NOTE.Text.Trim(),
+                GlobalCode = GlobalCode.Text.Trim(),
+                From_Type = From_Type,
+                To_Type = To_Type,
+                P_PAYOUT_AMNT = Convert.ToDouble(TRANSACTION_AMOUNT.Text),
+                P_PAYOUT_CURR = Convert.ToInt32(DESTINATION_CURRENCY.SelectedValue),
+                SENDER_ADDRESS = SENDER_ADDRESS.Text.Trim(),
+                CR_CLNT_CODE = Convert.ToInt32(Ben_CLIENT_ACCOUNT.ToString()),
+                CR_ACCT_NAME = Ben_ACCOUNT_NAME.Text.Trim(),
+                CR_ACCT_NO = BEN_ACCOUNT.Text.Trim(),
+                DR_CLNT_CODE = Convert.ToInt32(s_CLIENT_ACCOUNT.ToString()),
+                DR_ACCT_NO = SENDER_ACCOUNT.Text.Trim(),
+                DR_ACCT_NAME = SENDER_DELEGATE.Text.Trim(),
+                FEE_AMOUNT = Convert.ToDouble(FEE_AMOUNT.Text.Trim()),
+                FEE_CUR_CODE = Convert.ToInt32(FEE_CUR_CODE.SelectedValue),
+                ORIGINALFEE = Convert.ToDouble(FEE_AMOUNT.Text.Trim()),
+                FEE_CHANGED = FEE_CHANGED,
+                IS_EDIT = 1,
+                APPROV = 1,
+                IsRemove = 1,
+                pcname = Program.PCNAME,
+                pcmac = Program.MAC_Address,
+                pcename = Program.Computer_Name,
+                pcuser = Environment.UserName,
+                pcip = Program.IP_Address,
+                pcmb = Program.ID_MotherBoard,
+                pcmacadd = Program.ID_MAC,
+                TELL_ID = Program.TELL_ID,
+                PaidOrgnAmnt = ORIGINALFEE,
+                PaidCommision = PaidCommision,
+                P_HO_COMM = HO_COMM,
+                P_REC_COMM = REC_COMM,
+                P_SEND_COMM = SEND_COMM,
+                TotalPayout = SUMREMITAMOUNT,
+                PaidCurrCode = PaidCurrCode,
+                FEEEXCHANGERATE = FEEEXCHANGERATE,
+                fixingAgents = fixingAgents,
+                PURPOSE_DESCRIPTION = PURPOSE_DESCRIPTION.Text.Trim()
+            };
+            resultData = cl.api_Process("DeskBr_SendeRemit_UP2", input);
+            try
+            {
+                if (resultData != "[]")
+                {
+                    Rootobject1 Country = JsonConvert.DeserializeObject<Rootobject1>(resultData);
+                    if (Country.result == 1 || Country.result == 2)
+                    {
+                        FEE_CHANGED = 0;
+                        FeeCncl = 0;
+                        REMIT_CODE.Text = Country.RequestCode;
+                        REMIT_DATE.Text = Country.P_REMIT_DATE;
+                        DeliverStatus.Text = Country.P_DELIVER_STATUS;
+                        Status.Text = Country.P_DELIVER_STATUS_id;
+                        REMIT_SEQ.Text = Country.P_REMIT_SEQ;
+                        OUTCOM_SEQ.Text = Country.P_OUTCOM_SEQ;
+                        Locked_text(true, false);
+                        groupBox1.Enabled = false;
+                        groupBox2.Enabled = false;
+                        // As for a row picked in the list: a remittance waiting for تحقيق can be
+                        // approved, edited or cancelled; one ready to pay only printed.
+                        bool pending = DeliverStatus.Text == "PENDING" && Status.Text.Trim() == "0";
+                        button_Save.Enabled = false;
+                        button_RoolBack.Enabled = false;
+                        button_ِApprov.Enabled = pending;
+                        button_Remove_Remit.Enabled = pending;
+                        button_Edit.Enabled = pending;
+                        button_Edit.Text = "تعديل";
+                        button_Print.Enabled = false;
+                        button_New.Enabled = true;
+                        dGV.Enabled = true;
+                        CLS_MessagBox.Messag_Data_Resualt_iformatin("info", Country.stMsg);
+                        if (DeliverStatus.Text.Trim() == "PENDING" && Status.Text.Trim() == "1")
+                        {
+                            Print_Sanad("1");
+                        }
+                        if (Program.REMITCASH_Qry_Prv == 1)
+                        {
+                            button_Update_Click(sender, e);
+                        }
+                    }
+                    else
+                    {
+                        CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", Country.stMsg);
+                        button_Save.Enabled = true;
+                        dGV.Enabled = true;
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        private void button_Exit_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Close();
+                Program.tbc.Controls.Remove(Program.tbc.SelectedTab);
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Total = payout + fee (the fee counts when it is in the remittance's currency). The payout is
+        /// the amount, or with "مع العمولة" (CHe_FEE_FROM_REMIT_AMOUNT) the amount less the fee, so the
+        /// fee is taken from the amount and the total is the amount itself.
+        /// </summary>
+        private void Sum_Total_AMOUNT()
+        {
+            try
+            {
+                if (ORIGINATION_AMOUNT.Text.Trim() == "")
+                {
+                    Total_AMOUNT.Text = "";
+                    label_TRANSACTION_AMOUNT.Text = "";
+                    return;
+                }
+                double amount = Convert.ToDouble(ORIGINATION_AMOUNT.Text.Trim());
+                double fee = 0;
+                if (FEE_AMOUNT.Text.Trim() != "" && Convert.ToString(FEE_CUR_CODE.SelectedValue) == Convert.ToString(ORIGINATION_CURRENCY.SelectedValue))
+                {
+                    fee = Convert.ToDouble(FEE_AMOUNT.Text.Trim());
+                }
+                if (CHe_FEE_FROM_REMIT_AMOUNT.Checked)
+                {
+                    TRANSACTION_AMOUNT.Text = Math.Round(amount - fee, 4).ToString();
+                }
+                double payout = TRANSACTION_AMOUNT.Text.Trim() == "" ? amount : Convert.ToDouble(TRANSACTION_AMOUNT.Text.Trim());
+                Total_AMOUNT.Text = Math.Round(payout + fee, 4).ToString();
+                label_TRANSACTION_AMOUNT.Text = Program.CONV_CHAR(payout.ToString(), DESTINATION_CURRENCY.Text.Trim(), DESTINATION_CURRENCY.Text.Trim());
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>Locks (read-only, lists and options off) or opens the remittance's entry fields.</summary>
+        private void Locked_text(bool Read_Only, bool Enable)
+        {
+            foreach (TextBox t in new TextBox[] { ORIGINATION_AMOUNT, SENDER_NAME, SENDER_MOBILE, SENDER_ADDRESS, SENDER_DELEGATE, SENDER_ACCOUNT,
+                BEN_NAME, BEN_MOBILE, BEN_ADDRESS, BEN_ACCOUNT, Ben_ACCOUNT_NAME, GlobalCode, PURPOSE_DESCRIPTION, SEND_NOTE })
+            {
+                t.ReadOnly = Read_Only;
+            }
+            foreach (Control c in new Control[] { COUNTRY, RegionId, ToAgent, FixingAgent, ORIGINATION_CURRENCY, CHe_FEE_FROM_REMIT_AMOUNT, FEE_CUR_CODE,
+                check_Edit_FEE_AMOUNT, CLearFeeAmount, PURPOSE_ID, button_show_Data_SendCard, button_show_Data_BenCard, view_SENDER_ACC_ID, view_BEN_ACC_ID })
+            {
+                c.Enabled = Enable;
+            }
+        }
+
+        /// <summary>Empties the remittance's fields and the values kept for it (accounts, ID cards, fee flags).</summary>
+        private void Clear_text()
+        {
+            foreach (TextBox t in new TextBox[] { REMIT_CODE, REMIT_SEQ, OUTCOM_SEQ, ORIGINATION_AMOUNT, TRANSACTION_AMOUNT, FEE_AMOUNT, Total_AMOUNT,
+                SENDER_NAME, SENDER_MOBILE, SENDER_ADDRESS, SENDER_DELEGATE, SENDER_ACCOUNT, BEN_NAME, BEN_MOBILE, BEN_ADDRESS, BEN_ACCOUNT,
+                Ben_ACCOUNT_NAME, GlobalCode, PURPOSE_DESCRIPTION, SEND_NOTE })
+            {
+                t.Text = "";
+            }
+            foreach (Label l in new Label[] { label_ORIGINATION_AMOUNT, label_TRANSACTION_AMOUNT, labelTotalAmt, DeliverStatus, Status, EXCHANGE_RATE, TRANS_BASE_AMOUNT })
+            {
+                l.Text = "";
+            }
+            REMIT_DATE.Text = "";
+            check_Edit_FEE_AMOUNT.Checked = false;
+            CHe_FEE_FROM_REMIT_AMOUNT.Checked = false;
+            FixingAgent.Checked = false;
+            FEE_CHANGED = 0;
+            FeeCncl = 0;
+            s_CLIENT_ACCOUNT = "";
+            s_BRA_NAME = "";
+            s_CRNT_BAL = 0;
+            Ben_CLIENT_ACCOUNT = "";
+            Ben_BRA_NAME = "";
+            Ben_CRNT_BAL = 0;
+            signTrue = 0;
+            BEN_ID_TYPE = 0;
+            BEN_NATIONALITY = 0;
+            SENDER_ID_TYPE = 0;
+            SENDER_NATIONALITY = 0;
+            BEN_ID_NUMBER = "";
+            BEN_RECID_ISSUE_DATE = "";
+            BEN_EXP_DATE = "";
+            BEN_ISSUE_PLACE = "";
+            SENDER_ID_NUMBER = "";
+            SENDER_RECID_ISSUE_DATE = "";
+            SENDER_EXP_DATE = "";
+            SENDER_ISSUE_PLACE = "";
+        }
+
+        /// <summary>
+        /// Loads the branch's sent remittances of the day in REMIT_DATE_Find into dGV (on the thread
+        /// button_Update_Click starts; the controls are read and set through Invoke).
+        /// </summary>
+        private void set_dataSend()
+        {
+            try
+            {
+                this.Invoke((MethodInvoker)delegate
+                {
+                    input = new
+                    {
+                        P_ID_USER = Program.ID_User,
+                        P_REMIT_STATUS = "1",
+                        P_BRANCH = Program.ID_User,
+                        P_BRANCHES_ID = Program.Branches_ID,
+                        P_OPERTION = "0",
+                        P_CATEGORY = "1",
+                        P_GLOBAL_TRANSACTION_CODE = "2",
+                        P_REMIT_S = Program.AgntCode + Convert.ToString(new Random().Next(10000, 100000000)),
+                        P_REMIT_SEQ = "0",
+                        P_CHK_ALL_USER = check_All_User.Checked ? "1" : "0",
+                        P_DATE_T = REMIT_DATE_Find.Value.ToString("dd/MM/yyyy").Replace("-", "/"),
+                        P_PC_NAME = Program.PCNAME,
+                        P_MAC_ADDC = Program.MAC_Address,
+                        p_IP_PS = Program.Computer_Name,
+                        p_IP_USR = Environment.UserName,
+                        p_IP_ADDRESS = Program.IP_Address,
+                        P_ID_MotherBoard = Program.ID_MotherBoard,
+                        P_ID_MAC = Program.ID_MAC,
+                        P_KFP = Program.TELL_ID
+                    };
+                });
+                string result = cl.api_Process("DeskBr_Remit_Branch_Send", input);
+                if (result == "[]")
+                {
+                    return;
+                }
+                DataTable resultS = JsonConvert.DeserializeObject<DataTable>(result);
+                this.Invoke((MethodInvoker)delegate
+                {
+                    dGV.DataSource = null;
+                    dGV.Columns.Clear();
+                    // A first row with ResCode "0" is the service's "none on that day".
+                    if (resultS.Rows.Count == 0 || (resultS.Columns.Contains("ResCode") && resultS.Rows[0]["ResCode"].ToString() == "0"))
+                    {
+                        dt_view = null;
+                        label_RemitCount.Text = "0";
+                        return;
+                    }
+                    dt_view = resultS;
+                    dGV.DataSource = dt_view;
+                    label_RemitCount.Text = Convert.ToString(dt_view.Rows.Count);
+                });
+            }
+            catch
+            {
+            }
+        }
+
+        private void ORIGINATION_AMOUNT_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                TRANSACTION_AMOUNT.Text = ORIGINATION_AMOUNT.Text.Trim();
+                if (ORIGINATION_AMOUNT.Text.Trim() == "")
+                {
+                    label_ORIGINATION_AMOUNT.Text = "";
+                }
+                else
+                {
+                    label_ORIGINATION_AMOUNT.Text = Program.CONV_CHAR(double.Parse(ORIGINATION_AMOUNT.Text.Trim()).ToString(), ORIGINATION_CURRENCY.Text.Trim(), ORIGINATION_CURRENCY.Text.Trim());
+                }
+            }
+            catch
+            {
+            }
+            Sum_Total_AMOUNT();
+        }
+
+        private void ORIGINATION_AMOUNT_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = new E_Functhion().E_SendKeys(ORIGINATION_AMOUNT.Text.Trim(), e);
+        }
+
+        private void FEE_AMOUNT_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = new E_Functhion().E_SendKeys(FEE_AMOUNT.Text.Trim(), e);
+        }
+
+        private void Total_AMOUNT_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = new E_Functhion().E_SendKeys(Total_AMOUNT.Text.Trim(), e);
+        }
+
+        private void Total_AMOUNT_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                labelTotalAmt.Text = Total_AMOUNT.Text.Trim() == "" ? "" : Program.CONV_CHAR(double.Parse(Total_AMOUNT.Text.Trim()).ToString(), ORIGINATION_CURRENCY.Text.Trim(), ORIGINATION_CURRENCY.Text.Trim());
+            }
+            catch
+            {
+            }
+        }
+
+        private void CHe_FEE_FROM_REMIT_AMOUNT_CheckedChanged(object sender, EventArgs e)
+        {
+            TRANSACTION_AMOUNT.Text = ORIGINATION_AMOUNT.Text.Trim();
+            Sum_Total_AMOUNT();
+        }
+
 
 
         private void BEN_NAME_Enter(object sender, EventArgs e)

@@ -217,6 +217,7 @@ namespace FendaTec
                     Sanad.reportViewer1.LocalReport.ReportEmbeddedResource =
                                     ("FendaTec.Reports.Report_resv_Remit1.rdlc");
                     Sanad.reportViewer1.LocalReport.SetParameters(rptParams);
+                    Sanad.reportViewer1.RefreshReport();
 
                 }
 

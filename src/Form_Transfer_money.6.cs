@@ -245,5 +245,69 @@ namespace FendaTec
             public int MaxAmount { get { return _MaxAmount; } set { _MaxAmount = value; } }
             public int Status { get { return _Status; } set { _Status = value; } }
         }
+
+        /// <summary>The list's reply on its way to the grid: cll hands it to the form, clm shows the count.</summary>
+        sealed class ds
+        {
+            public Form_Transfer_money clk;
+            public System.Data.DataTable resultS;
+
+            public void cll()
+            {
+                clk.dt_view = resultS;
+            }
+
+            public void clm()
+            {
+                clk.label_RemitCount.Text = clk.dt_view.Rows.Count.ToString();
+            }
+        }
+
+        /// <summary>The request of DeskBr_APPROV_REMIT, as Form_Transfer_moneyAccount names its values.</summary>
+        sealed class cj<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13>
+        {
+            public cj(T1 BRANCH_ID, T2 ID_USER, T3 REMIT_CODE, T4 REMIT_STEP, T5 REMIT_PROCESS, T6 PC_NAME, T7 MAC_ADDRESS, T8 Computer_Name, T9 NET_USER_NAME, T10 IP_address, T11 iD_motherboard, T12 iD_mac, T13 TELL_ID)
+            {
+                this.BRANCH_ID = BRANCH_ID; this.ID_USER = ID_USER; this.REMIT_CODE = REMIT_CODE; this.REMIT_STEP = REMIT_STEP; this.REMIT_PROCESS = REMIT_PROCESS;
+                this.PC_NAME = PC_NAME; this.MAC_ADDRESS = MAC_ADDRESS; this.Computer_Name = Computer_Name; this.NET_USER_NAME = NET_USER_NAME;
+                this.IP_address = IP_address; this.iD_motherboard = iD_motherboard; this.iD_mac = iD_mac; this.TELL_ID = TELL_ID;
+            }
+            public T1 BRANCH_ID { get; }
+            public T2 ID_USER { get; }
+            public T3 REMIT_CODE { get; }
+            public T4 REMIT_STEP { get; }
+            public T5 REMIT_PROCESS { get; }
+            public T6 PC_NAME { get; }
+            public T7 MAC_ADDRESS { get; }
+            public T8 Computer_Name { get; }
+            public T9 NET_USER_NAME { get; }
+            public T10 IP_address { get; }
+            public T11 iD_motherboard { get; }
+            public T12 iD_mac { get; }
+            public T13 TELL_ID { get; }
+        }
+
+        /// <summary>The request of DeskBr_GetDataSendOrBen, as Form_Transfer_moneyAccount names its values.</summary>
+        sealed class bu<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12>
+        {
+            public bu(T1 ID_USER, T2 BRANCH_ID, T3 PARM_NAME, T4 PARM_TYPE, T5 PC_NAME, T6 MAC_ADDRESS, T7 Computer_Name, T8 NET_USER_NAME, T9 IP_address, T10 iD_motherboard, T11 iD_mac, T12 TELL_ID)
+            {
+                this.ID_USER = ID_USER; this.BRANCH_ID = BRANCH_ID; this.PARM_NAME = PARM_NAME; this.PARM_TYPE = PARM_TYPE;
+                this.PC_NAME = PC_NAME; this.MAC_ADDRESS = MAC_ADDRESS; this.Computer_Name = Computer_Name; this.NET_USER_NAME = NET_USER_NAME;
+                this.IP_address = IP_address; this.iD_motherboard = iD_motherboard; this.iD_mac = iD_mac; this.TELL_ID = TELL_ID;
+            }
+            public T1 ID_USER { get; }
+            public T2 BRANCH_ID { get; }
+            public T3 PARM_NAME { get; }
+            public T4 PARM_TYPE { get; }
+            public T5 PC_NAME { get; }
+            public T6 MAC_ADDRESS { get; }
+            public T7 Computer_Name { get; }
+            public T8 NET_USER_NAME { get; }
+            public T9 IP_address { get; }
+            public T10 iD_motherboard { get; }
+            public T11 iD_mac { get; }
+            public T12 TELL_ID { get; }
+        }
     }
 }

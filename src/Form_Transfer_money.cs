@@ -601,5 +601,103 @@ namespace FendaTec
                 button_Update_Click(sender, e);
             }
         }
+
+        string Eshaaar = "", ExtraComm = "", USERID = "", SENDER_ADDRESS = "", Get_Name_h = "", PRMTYPE = "", resultData = "";
+        object input;
+        bool tab = false;
+        System.Data.DataTable dt_view, data_Ben = new System.Data.DataTable();
+        byte[] byteImage1, byteImage2;
+        System.Drawing.Image Image_Card1, Image_Card2;
+        /// <summary>The code of the remittance's currency, sent to the other services as its original currency.</summary>
+        string curr { get { return Program.S_Curr_Id(DESTINATION_CURRENCY.Text.Trim()); } }
+
+        public Form_Transfer_money()
+        {
+            InitializeComponent();
+        }
+
+        private void Form_Transfer_money_Load(object sender, EventArgs e)
+        {
+            Fill(Srvc, Program.DataTable_Srvc, "CODE", "DESC_ARAB");
+            Fill(BEN_ID_TYPE, Program.DataTable_ListIDS_DESC_ARAB1, "CODE", "DESC_ARAB");
+            Fill(BEN_NATIONALITY, Program.DataTable_BEN_NATIONALITY ?? Program.DataTable_CountryCode, "CountryID", "CountryName");
+            Fill(PURPOSE_ID, Program.DataTable_PURPOSE_ID, "PurPose_id", "PurPose_AR_name");
+            Fill(RECEIPT_CURR_ID, Program.DataTable_Currency, "CurrencyCode", "CurrencyArDesc");
+            Srvc.SelectedValue = 1;
+        }
+
+        /// <summary>
+        /// Binds a look-up list to a combo box. The values become whole numbers, the type the
+        /// screens give SelectedValue.
+        /// </summary>
+        internal static void Fill(ComboBox box, System.Data.DataTable source, string value, string text)
+        {
+            if (source == null) return;
+            System.Data.DataTable t = new System.Data.DataTable();
+            t.Columns.Add(value, typeof(int));
+            t.Columns.Add(text);
+            foreach (System.Data.DataRow r in source.Rows)
+            {
+                int v;
+                if (int.TryParse(r[value].ToString(), out v)) t.Rows.Add(v, r[text].ToString());
+            }
+            box.DataSource = t;
+            box.DisplayMember = text;
+            box.ValueMember = value;
+            box.SelectedIndex = -1;
+        }
+
+        /// <summary>
+        /// Empties the remittance, ID and image fields and locks the actions, before a search or a
+        /// list row is loaded. The code and the service stay as they are.
+        /// </summary>
+        private void Clear_text()
+        {
+            foreach (System.Windows.Forms.Control c in new System.Windows.Forms.Control[] { SENDER_NAME, SENDER_MOBILE, REMIT_DATE, REMIT_SEQ, BEN_NAME, BEN_MOBILE, REC_NAME, INCOM_SEQ, TRANSACTION_AMOUNT, DESTINATION_CURRENCY, PaidComm, PaidCurrName, REMIT_TYPE, DELIVER_VIA, SOURCE_AGENT, RegionId, DELIVER_DATE1, SENDER_ACCOUNT, BEN_ACCOUNT, BEN_ACC_NAME, RECEIPT_AMOUNT, RECEIPT_EXCH_RATE, agentNote, AgentCommission, Status, DELIVER_VIA_id, REMIT_TYPE_id, GLOBAL_CODE, SENDER_ACC_ID, ExchangerAccountAmount, ExchangerAccountCurrencyName, BEN_FIRST_NAME, BEN_OTH_NAM_2, BEN_LAST_NAME, BEN_ID_NUMBER, BEN_ISSUE_PLACE, BEN_MOBILE2, BEN_ADDRESS, PURPOSE_DESCRIPTION, label_ORIGINATION_AMOUNT, DeliverStatus, Label_Status, SoucrceName, CenterCommission, CommissionCurrency })
+                c.Text = "";
+            foreach (ComboBox c in new[] { BEN_ID_TYPE, BEN_NATIONALITY, PURPOSE_ID, RECEIPT_CURR_ID })
+            {
+                c.SelectedIndex = -1;
+                c.Text = "";
+            }
+            foreach (DateTimePicker d in new[] { RECID_ISSUE_DATE, BEN_EXP_DATE })
+            {
+                d.Format = DateTimePickerFormat.Custom;
+                d.CustomFormat = " ";
+            }
+            Eshaaar = ""; ExtraComm = ""; USERID = ""; SENDER_ADDRESS = "";
+            byteImage1 = null; byteImage2 = null;
+            pictureBox1.Image = null; pictureBox2.Image = null;
+            comboBox1.DataSource = null; dataGridView1.DataSource = null; data_Ben = new System.Data.DataTable();
+            checkBox1.Visible = false;
+            BEN_ID_NUMBER.ReadOnly = BEN_MOBILE2.ReadOnly = BEN_ISSUE_PLACE.ReadOnly = BEN_ADDRESS.ReadOnly = PURPOSE_DESCRIPTION.ReadOnly = true;
+            BEN_ID_TYPE.Enabled = BEN_NATIONALITY.Enabled = RECID_ISSUE_DATE.Enabled = BEN_EXP_DATE.Enabled = false;
+            button_Save.Enabled = button_ِApplay.Enabled = button_RoolBack.Enabled = button_Print.Enabled = button_Edit.Enabled = false;
+            button_OPEN_img1.Enabled = button_OPEN_img2.Enabled = button_Scan_img1.Enabled = button_Scan_img2.Enabled = false;
+        }
+
+        /// <summary>Loads the branch's payouts of the chosen date into the list (on the worker).</summary>
+        private void button_Update_Click(object sender, EventArgs e)
+        {
+            if (!backgroundWorker1.IsBusy)
+                backgroundWorker1.RunWorkerAsync();
+        }
+
+        private void TRANSACTION_AMOUNT_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (TRANSACTION_AMOUNT.Text.Trim() == "")
+                    label_ORIGINATION_AMOUNT.Text = "";
+                else
+                    label_ORIGINATION_AMOUNT.Text = Program.CONV_CHAR(double.Parse(TRANSACTION_AMOUNT.Text.Trim()).ToString(), DESTINATION_CURRENCY.Text.Trim(), "");
+            }
+            catch { }
+        }
+
+        private void RECEIPT_AMOUNT_TextChanged(object sender, EventArgs e)
+        {
+            get_FEE_AMOUNT();
+        }
     }
 }

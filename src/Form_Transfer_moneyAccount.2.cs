@@ -3,7 +3,8 @@ using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using FendaTec.API;
+using API = FendaTec;
+using Rootobject_APPROVE = FendaTec.Form_Transfer_money.Rootobject_APPROVE;
 using FendaTec.Classes;
 
 namespace FendaTec

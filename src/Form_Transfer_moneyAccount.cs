@@ -102,8 +102,8 @@ namespace FendaTec
 
 
 
-                    // The grid is rebound to the form's dt_view table, filtered below, not to
-                    // resultObj.
+                    // The reply becomes the form's dt_view table, filtered below, and the grid
+                    // is rebound to it.
                     if (resultObj.Rows.Count > 0)
                     {
 
@@ -117,6 +117,7 @@ namespace FendaTec
 
                         this.Invoke(new MethodInvoker(() =>
                         {
+                            dt_view = resultObj;
                             try
                             {
                                  // This removes PICKUP rows from dt_view itself, not just from the
@@ -729,6 +730,218 @@ namespace FendaTec
                     REMIT_CODE.Text = FSTM.R_REMIT_CODE.Trim();
                     REC_NAME.Text = FSTM.Ben_NAM;
                     button_Find_Remiting_Click(sender, e);
+                }
+            }
+            catch { }
+        }
+        string Get_Name_h = "", PRMTYPE = "", resultData = "", SENDER_ADDRESS = "";
+        object input;
+        bool tab = false;
+        DataTable dt_view, data_Ben = new DataTable();
+
+        public Form_Transfer_moneyAccount()
+        {
+            InitializeComponent();
+        }
+
+        private void Form_Transfer_moneyAccount_Load(object sender, EventArgs e)
+        {
+            Form_Transfer_money.Fill(Srvc, Program.DataTable_Srvc, "CODE", "DESC_ARAB");
+            Form_Transfer_money.Fill(BEN_ID_TYPE, Program.DataTable_ListIDS_DESC_ARAB1, "CODE", "DESC_ARAB");
+            Form_Transfer_money.Fill(BEN_NATIONALITY, Program.DataTable_BEN_NATIONALITY ?? Program.DataTable_CountryCode, "CountryID", "CountryName");
+            Form_Transfer_money.Fill(RECEIPT_CURR_ID, Program.DataTable_Currency, "CurrencyCode", "CurrencyArDesc");
+            Srvc.SelectedValue = 1;
+        }
+
+        /// <summary>
+        /// Empties the remittance and ID fields and locks the actions before a search; the code
+        /// and the service stay as they are.
+        /// </summary>
+        private void Clear_text()
+        {
+            foreach (Control c in new Control[] { BEN_MOBILE2, BEN_ID_TYPE, BEN_ID_NUMBER, RECID_ISSUE_DATE, BEN_EXP_DATE, BEN_ISSUE_PLACE, BEN_NATIONALITY, BEN_ADDRESS })
+                c.DataBindings.Clear();
+            foreach (Control c in new Control[] { SENDER_NAME, SENDER_MOBILE, REMIT_DATE, REMIT_SEQ, BEN_NAME, BEN_MOBILE, REC_NAME, INCOM_SEQ, TRANSACTION_AMOUNT, DESTINATION_CURRENCY, RECEIPT_AMOUNT, BEN_ACCOUNT, BEN_ACC_NAME, PURPOSE_ID, DELIVER_DATE1, Status, DELIVER_VIA_id, GLOBAL_CODE, BEN_ID_NUMBER, RECID_ISSUE_DATE, BEN_EXP_DATE, BEN_ISSUE_PLACE, BEN_MOBILE2, BEN_ADDRESS, PURPOSE_DESCRIPTION, label_ORIGINATION_AMOUNT, DeliverStatus, Label_Status })
+                c.Text = "";
+            foreach (ComboBox c in new[] { BEN_ID_TYPE, BEN_NATIONALITY, RECEIPT_CURR_ID })
+            {
+                c.SelectedIndex = -1;
+                c.Text = "";
+            }
+            SENDER_ADDRESS = "";
+            comboBox1.DataSource = null; dataGridView1.DataSource = null; data_Ben = new DataTable();
+            checkBox1.Visible = false; checkBox1.Text = "";
+            BEN_ID_NUMBER.ReadOnly = RECID_ISSUE_DATE.ReadOnly = BEN_EXP_DATE.ReadOnly = BEN_ISSUE_PLACE.ReadOnly = BEN_MOBILE2.ReadOnly = BEN_ADDRESS.ReadOnly = PURPOSE_DESCRIPTION.ReadOnly = true;
+            BEN_ID_TYPE.Enabled = BEN_NATIONALITY.Enabled = false;
+            button_Save.Enabled = button_ِApplay.Enabled = button_RoolBack.Enabled = button_Print.Enabled = false;
+        }
+
+        /// <summary>Shows how many account payouts the list holds.</summary>
+        private void Thread_Reset_Label()
+        {
+            label_RemitCount.Text = dt_view.Rows.Count.ToString();
+        }
+
+        /// <summary>Loads the branch's account payouts of the chosen date into the list (on the worker).</summary>
+        private void button_Update_Click(object sender, EventArgs e)
+        {
+            if (!backgroundWorker1.IsBusy)
+                backgroundWorker1.RunWorkerAsync();
+        }
+
+        static string Col(DataRow row, string name)
+        {
+            return row.Table.Columns.Contains(name) ? row[name].ToString().Trim() : "";
+        }
+
+        /// <summary>
+        /// Finds a remittance by its code, as the payout screen does, and shows it when it is to be
+        /// paid into an account; only a PENDING one with status 1 can be paid, status 9 awaits approval.
+        /// </summary>
+        private void button_Find_Remiting_Click(object sender, EventArgs e)
+        {
+            Clear_text();
+            if (REMIT_CODE.Text.Trim() == string.Empty)
+            {
+                Classes.CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "قم بإدخال رقم الحوالة");
+                REMIT_CODE.Focus();
+                return;
+            }
+            try
+            {
+                Random ran = new Random();
+                var DD = new
+                {
+                    In_User_ID = Program.ID_User,
+                    In_Remit_Code = REMIT_CODE.Text.Trim(),
+                    In_Branch_DEST_Id = Convert.ToInt32(Srvc.SelectedValue),
+                    In_Order_By = "1",
+                    In_Ex_REMIT_CODE = Program.AgntCode + Convert.ToString(ran.Next(10000, 100000000)),
+                    In_Find_By_Code = 1,
+                    In_Serch_TYPE = "0",
+                    In_User_Authenticate = 1,
+                    In_ComputerName = Program.PCNAME,
+                    In_Mac_Address = Program.MAC_Address,
+                    In_Computer_Name = Program.Computer_Name,
+                    In_User_Name = Environment.UserName,
+                    In_IP_Address = Program.IP_Address,
+                    In_IDBoard = Program.ID_MotherBoard,
+                    In_MAC_ID = Program.ID_MAC,
+                    In_IdComputer = Program.TELL_ID
+                };
+                string SData = new Class2().api_Process("getBranchRemitNew", DD);
+                if (SData == "[]")
+                    return;
+                DataRow row = JsonConvert.DeserializeObject<DataTable>(SData).Rows[0];
+                if (Col(row, "ResCode") == "0")
+                {
+                    Classes.CLS_MessagBox.Messag_Data_Resualt_iformatin("info", Col(row, "ResMsg"));
+                    return;
+                }
+                if (Col(row, "ResCode") == "2")
+                {
+                    if (!Classes.CLS_MessagBox.Messag_Data_return_Check("stop", "إشعار", Col(row, "ResMsg")))
+                        return;
+                    checkBox1.Text = Col(row, "ResMsg");
+                    checkBox1.Visible = true;
+                    checkBox1.Checked = true;
+                }
+                if (Col(row, "DELIVER_VIA_id") != "DEPOSIT")
+                {
+                    Classes.CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "الحوالة ليست للصرف إلى حسـاب");
+                    return;
+                }
+                REMIT_CODE.Text = Col(row, "RemitCode");
+                REMIT_DATE.Text = Col(row, "RemitDate");
+                INCOM_SEQ.Text = Col(row, "TheNumber");
+                REMIT_SEQ.Text = Col(row, "REMIT_SEQ");
+                SENDER_NAME.Text = Col(row, "SenderName");
+                SENDER_MOBILE.Text = Col(row, "SenderMobile");
+                BEN_NAME.Text = Col(row, "BenName");
+                BEN_MOBILE.Text = Col(row, "BenMobile");
+                BEN_MOBILE2.Text = Col(row, "BenMobile");
+                BEN_ADDRESS.Text = Col(row, "BEN_ADDRESS");
+                DESTINATION_CURRENCY.Text = Col(row, "RemittanceCurrencyName");
+                RECEIPT_CURR_ID.Text = Col(row, "RemittanceCurrencyName");
+                DELIVER_VIA_id.Text = Col(row, "DELIVER_VIA_id");
+                BEN_ACCOUNT.Text = Col(row, "BEN_ACCOUNT");
+                BEN_ACC_NAME.Text = Col(row, "BEN_ACC_NAME");
+                GLOBAL_CODE.Text = Col(row, "GLOBAL_CODE");
+                PURPOSE_ID.Text = Col(row, "PurposeDescription");
+                DeliverStatus.Text = Col(row, "DeliverStatus");
+                Status.Text = Col(row, "Status");
+                Label_Status.Text = Col(row, "Status");
+                TRANSACTION_AMOUNT.Text = double.Parse(Col(row, "TransactionAmount")).ToString();
+                RECEIPT_AMOUNT.Text = TRANSACTION_AMOUNT.Text;
+                label_ORIGINATION_AMOUNT.Text = Program.CONV_CHAR(TRANSACTION_AMOUNT.Text, DESTINATION_CURRENCY.Text, "");
+                if (Status.Text == "9")
+                {
+                    button_ِApplay.Enabled = true;
+                    button_RoolBack.Enabled = true;
+                }
+                if (DeliverStatus.Text == "PENDING" && Status.Text == "1")
+                {
+                    button_Save.Enabled = true;
+                    BEN_ID_NUMBER.ReadOnly = RECID_ISSUE_DATE.ReadOnly = BEN_EXP_DATE.ReadOnly = BEN_ISSUE_PLACE.ReadOnly = BEN_MOBILE2.ReadOnly = BEN_ADDRESS.ReadOnly = PURPOSE_DESCRIPTION.ReadOnly = false;
+                    BEN_ID_TYPE.Enabled = BEN_NATIONALITY.Enabled = true;
+                }
+                if (DeliverStatus.Text == "paid")
+                    button_Print.Enabled = true;
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// Pays the remittance into the beneficiary's account through DeskBr_paidRemit, as the payout
+        /// screen pays a DEPOSIT remittance: result 0 refused, 2 awaiting approval, 1 paid (the
+        /// receipt prints and the list reloads).
+        /// </summary>
+        private void button_Save_Click(object sender, EventArgs e)
+        {
+            if (Program.PAIDFRACC == 0)
+            {
+                Classes.CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "ليس لديك صلاحية لصرف الحوالة إلى حسـاب");
+                return;
+            }
+            if (REMIT_CODE.Text.Trim() == string.Empty)
+                return;
+            if (checkBox1.Visible && checkBox1.Text != "" && !Classes.CLS_MessagBox.Messag_Data_return_Check("stop", "تحذير ", checkBox1.Text))
+                return;
+            if (!Classes.CLS_MessagBox.Messag_Data_return_Check("info", "صرف حوالة إلى حساب", "تأكيد عملية صرف حوالة إلى حساب / " + BEN_ACC_NAME.Text.Trim() + " " + BEN_ACCOUNT.Text.Trim() + "  بمبلغ وقدره/ " + TRANSACTION_AMOUNT.Text.Trim() + " " + DESTINATION_CURRENCY.Text))
+                return;
+            button_Save.Enabled = false;
+            try
+            {
+                object L = new { P_USR_ID = Program.ID_User.ToString().Trim(), PublicNumber = REMIT_CODE.Text.Trim(), P_PERNO = "1", Notes = PURPOSE_DESCRIPTION.Text.Trim(), senderPhone = BEN_MOBILE2.Text.Trim(), SERVICE_CODE = Convert.ToInt32(Srvc.SelectedValue), ReceiverIDType = BEN_ID_TYPE.SelectedValue, ReceiverID = BEN_ID_NUMBER.Text.Trim(), RECID_ISSUE_DATE = RECID_ISSUE_DATE.Text.Trim().Length > 8 ? RECID_ISSUE_DATE.Text.Trim() : "", EXP_DATE = BEN_EXP_DATE.Text.Trim().Length > 8 ? BEN_EXP_DATE.Text.Trim() : "", RECID_ISSUING_AUTHORITY = BEN_ISSUE_PLACE.Text.Trim(), P_SEARCH_TYPE = 0, P_GEN_PASS_WUSER = 0, PC_NAME = Program.PCNAME, MAC_Address = Program.MAC_Address, ComputerName = Program.Computer_Name, ComputerUserName = Environment.UserName, ComputerIP = Program.IP_Address, ID_MotherBoard = Program.ID_MotherBoard, ID_MAC = Program.ID_MAC, TELL_ID = Program.TELL_ID, Branches_ID = Program.Branches_ID };
+                resultData = new Class2().api_Process("DeskBr_paidRemit", L);
+                if (resultData == "[]")
+                {
+                    button_Save.Enabled = true;
+                    return;
+                }
+                Rootobject_Select_RemitToPid jo = JsonConvert.DeserializeObject<Rootobject_Select_RemitToPid>(resultData);
+                if (jo.result == 0)
+                {
+                    button_Save.Enabled = true;
+                    Classes.CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", jo.stMsg);
+                    return;
+                }
+                Classes.CLS_MessagBox.Messag_Data_Resualt_iformatin("info", jo.stMsg);
+                if (jo.result == 2)
+                {
+                    button_ِApplay.Enabled = true;
+                    button_RoolBack.Enabled = true;
+                }
+                if (jo.result == 1)
+                {
+                    DeliverStatus.Text = jo.DeliverStatus;
+                    Status.Text = jo.De_Status;
+                    DELIVER_DATE1.Text = Program.sysDate;
+                    INCOM_SEQ.Text = jo.P_INCOM_SEQ;
+                    if (DeliverStatus.Text.Trim() == "paid" && Status.Text.Trim() == "1")
+                        Print_Sanad("1");
+                    if (Program.REMITRECIVAPRV_Qry_Prv == 1)
+                        button_Update_Click(sender, e);
                 }
             }
             catch { }

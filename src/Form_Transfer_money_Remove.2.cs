@@ -106,6 +106,7 @@ namespace FendaTec
 
                     if (resultS.Rows.Count > 0)
                     {
+                        dt_view = resultS;
                         try
                         {
                             // The order matters here. DataSource is unbound before Rows.Clear,
@@ -128,8 +129,7 @@ namespace FendaTec
                             {
                                 MethodInvoker method3 = null;
                                 this.Refresh();
-                                // The grid shows dt_view. In this method, resultS supplies only
-                                // ResCode and ResMsg.
+                                // The grid shows dt_view, the rows of this reply.
                                 dGV.DataSource = dt_view;
                                 #region Edit_Names_Column
                                 // These Visible = false settings persist, because the later lines

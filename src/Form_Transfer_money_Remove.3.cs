@@ -199,22 +199,6 @@ namespace FendaTec
         private void RECEIPT_CURR_ID_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
-        [JsonObject(MemberSerialization.OptIn)]
-        public partial class Rootobject_APPROVE
-        {
-            [JsonProperty("status")]
-            public int status { get; set; }
-
-            [JsonProperty("result")]
-            public string result { get; set; }
-            public string P_status { get; set; }
-
-            public string P_DELIVER_DATE { get; set; }
-            public string P_DELIVER_STATUS { get; set; }
-            public string P_STATUS_DESC { get; set; }
-            public string ERROR_NUM { get; set; }
-             
-        }
 
         private void BEN_MOBILE2_TextChanged(object sender, EventArgs e)
         {

@@ -1291,17 +1291,6 @@ namespace FendaTec
 
         }
 
-        private void get_FEE_AMOUNT()
-        {
-            try
-            {
-
-            }
-            catch
-            {
-            }
-        }
-
 
 
         /// <summary>

@@ -523,7 +523,7 @@ namespace FendaTec
         /// Control values are read through Invoke so that this can run on a worker thread. The
         /// service call itself runs on the calling thread.
         /// </summary>
-        private void Get_FEE_AMOUNT()
+        private void get_FEE_AMOUNT()
         {
             Random rnd = new Random();
             int h = rnd.Next(10000, 100000000);
@@ -561,7 +561,7 @@ namespace FendaTec
             if (result != "[]")
             {
                 Rootobject_Fee Country = JsonConvert.DeserializeObject<Rootobject_Fee>(result);
-                // The returned fee amount is kept only in a local and is not stored on the form.
+                // The fee for the new destination is shown in place of the remittance's fee.
                 int FeeAmount = Country.FeeAmount;
                 FeeCurr_R = Country.FeeCurr;
                 MinAmount_R = Country.MinAmount;
@@ -569,10 +569,12 @@ namespace FendaTec
 
                 this.Invoke(new MethodInvoker(() =>
                 {
+                    PaidComm.Text = FeeAmount.ToString();
                 }));
 
                 this.Invoke(new MethodInvoker(() =>
                 {
+                    PaidCurrName.Text = Program.S_Curr_Name(FeeCurr_R.ToString());
                 }));
             }
         }

@@ -235,6 +235,16 @@ namespace FendaTec
                 IBSLinkService.Transfers Transfer = new IBSLinkService.Transfers();
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    Transfer.TheNumber = resultS.SyncData[0].TheNumber;
+                    Transfer.PublicNumber = resultS.SyncData[0].PublicNumber;
+                    Transfer.TheDate = resultS.SyncData[0].TheDate;
+                    Transfer.RemittanceAmount = resultS.SyncData[0].RemittanceAmount;
+                    Transfer.RemittanceCurrencyName = resultS.SyncData[0].RemittanceCurrencyName;
+                    Transfer.SenderName = resultS.SyncData[0].SenderName;
+                    Transfer.SenderPhone = resultS.SyncData[0].SenderPhone;
+                    Transfer.ReceiverName = resultS.SyncData[0].ReceiverName;
+                    Transfer.ReceiverPhone = resultS.SyncData[0].ReceiverPhone;
+                    Transfer.TheTarget = resultS.SyncData[0].TheTarget;
                 }));
 
                 try
@@ -319,6 +329,17 @@ namespace FendaTec
 
                                 this.Invoke((MethodInvoker)(() =>
                                 {
+                                    DataGridViewRow row = dGV.Rows[i];
+                                    Transfer.TheNumber = Convert.ToString(row.Cells["TheNumber"].Value);
+                                    Transfer.PublicNumber = Convert.ToString(row.Cells["PublicNumber"].Value);
+                                    Transfer.TheDate = Convert.ToString(row.Cells["REMIT_DATE"].Value);
+                                    Transfer.RemittanceAmount = Convert.ToString(row.Cells["TRANSACTION_AMOUNT"].Value);
+                                    Transfer.RemittanceCurrencyName = Convert.ToString(row.Cells["DESTINATION_CURRENCY"].Value);
+                                    Transfer.SenderName = Convert.ToString(row.Cells["SENDER_FIRST_NAME"].Value);
+                                    Transfer.SenderPhone = Convert.ToString(row.Cells["SENDER_MOBILE"].Value);
+                                    Transfer.ReceiverName = Convert.ToString(row.Cells["BEN_FIRST_NAME"].Value);
+                                    Transfer.ReceiverPhone = Convert.ToString(row.Cells["BEN_MOBILE"].Value);
+                                    Transfer.TheTarget = Convert.ToString(row.Cells["Region_Name"].Value);
                                 }));
                                 AutoDelivery = Program.sarf_AutoDelivery;
                                 AllTransfer.Add(Transfer);

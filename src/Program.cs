@@ -1148,7 +1148,13 @@ namespace FendaTec
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form_Main());
+            try
+            {
+                Application.Run(new Form_Main());
+            }
+            // Closing the login ends the program from inside the main window's Load (Application.Exit);
+            // under Mono, Run then shows the already disposed window.
+            catch (ObjectDisposedException) { }
         }
 
         /// <summary>
