@@ -202,19 +202,23 @@ namespace FendaTec
             headerStyle1.Alignment = DataGridViewContentAlignment.MiddleCenter;
             headerStyle1.BackColor = SystemColors.Control;
             headerStyle1.Font = new Font("Tahoma", 9F, FontStyle.Bold);
+            headerStyle1.ForeColor = SystemColors.WindowText;
             headerStyle1.WrapMode = DataGridViewTriState.True;
             cellStyle1.Alignment = DataGridViewContentAlignment.MiddleCenter;
             cellStyle1.BackColor = SystemColors.Window;
             cellStyle1.Font = new Font("Tahoma", 9F);
+            cellStyle1.ForeColor = SystemColors.ControlText;
             cellStyle1.SelectionBackColor = SystemColors.Highlight;
             cellStyle1.SelectionForeColor = SystemColors.HighlightText;
             headerStyle2.Alignment = DataGridViewContentAlignment.MiddleCenter;
             headerStyle2.BackColor = SystemColors.Control;
             headerStyle2.Font = new Font("Tahoma", 9F, FontStyle.Bold);
+            headerStyle2.ForeColor = SystemColors.WindowText;
             headerStyle2.WrapMode = DataGridViewTriState.True;
             cellStyle2.Alignment = DataGridViewContentAlignment.MiddleCenter;
             cellStyle2.BackColor = SystemColors.Window;
             cellStyle2.Font = new Font("Tahoma", 9F);
+            cellStyle2.ForeColor = SystemColors.ControlText;
             cellStyle2.SelectionBackColor = SystemColors.Highlight;
             cellStyle2.SelectionForeColor = SystemColors.HighlightText;
             // 

@@ -115,7 +115,7 @@ namespace FendaTec
                 ShowGridView.Columns["TO_ACC_NO"].HeaderText = "حساب الطرف الثاني";
                 ShowGridView.Columns["TRA_TRA_ID"].HeaderText = "رقم الحركة";
                 ShowGridView.Columns["REQ_ID"].HeaderText = "رقم الطلب";
-                ShowGridView.Columns["Notes"].HeaderText = "ملاحظة";
+                ShowGridView.Columns["NOTES"].HeaderText = "ملاحظة";
                 ShowGridView.Columns["CUR_CODE"].HeaderText = "CUR_CODE";
                 ShowGridView.Columns["CLASSDTL"].HeaderText = "CUR_CODE";
                 ShowGridView.Columns["OPER_NAME"].HeaderText = "OPER_NAME";

@@ -49,7 +49,7 @@ namespace FendaTec
 
         /// <summary>
         /// Fills the lists from the look-ups kept at login (the local database, else Program's tables),
-        /// then starts a new remittance.
+        /// shows today's remittances date, then starts a new remittance.
         /// </summary>
         private void Form_Send_Remitances_Load(object sender, EventArgs e)
         {
@@ -95,6 +95,11 @@ namespace FendaTec
                 COUNTRY.DataSource = Keyed(dt, "CountryID");
                 COUNTRY.DisplayMember = "CountryName";
                 COUNTRY.ValueMember = "CountryID";
+            }
+            catch { }
+            try
+            {
+                REMIT_DATE_Find.Value = DateTime.Now.Date;
             }
             catch { }
             button_New_Click(sender, e);

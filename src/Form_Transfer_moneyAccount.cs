@@ -885,8 +885,6 @@ namespace FendaTec
                     BEN_ID_NUMBER.ReadOnly = RECID_ISSUE_DATE.ReadOnly = BEN_EXP_DATE.ReadOnly = BEN_ISSUE_PLACE.ReadOnly = BEN_MOBILE2.ReadOnly = BEN_ADDRESS.ReadOnly = PURPOSE_DESCRIPTION.ReadOnly = false;
                     BEN_ID_TYPE.Enabled = BEN_NATIONALITY.Enabled = true;
                 }
-                if (DeliverStatus.Text == "paid")
-                    button_Print.Enabled = true;
             }
             catch { }
         }

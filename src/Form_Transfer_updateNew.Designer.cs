@@ -1636,6 +1636,7 @@ namespace FendaTec
             // 
             // dGV
             // 
+            this.dGV.AllowUserToAddRows = false;
             this.dGV.Anchor = ((System.Windows.Forms.AnchorStyles)(((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right))));

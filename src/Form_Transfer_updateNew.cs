@@ -315,7 +315,7 @@ namespace FendaTec
                 bool AutoDelivery;
                 IBS.Services.MethodResult MyResult;
                 string Msg;
-                for (int i = 0; i < dGV.Rows.Count - 1; i++)
+                for (int i = 0; i < dGV.Rows.Count; i++)
                 {
                     if (dGV.Rows[i].Cells["TheNumber"].FormattedValue.ToString() != "")
                     {

@@ -122,7 +122,6 @@ namespace RemitServer
                 case "RETURN":
                     return SbSetStatus(rec, "0", "3", "تم ارجاع العملية");
                 case "APPROVE":
-                    rec["APPROVE_USER"] = user;
                     return SbSetStatus(rec, "0", "1", "تم اعتماد العملية");
                 case "CANCEL":
                     if (status != "0" && status != "3") return SbReply("0", "لا يمكن الغاء العملية في حالتها الحالية", code);

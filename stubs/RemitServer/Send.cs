@@ -517,7 +517,7 @@ namespace RemitServer
             return new JObject
             {
                 ["ResCode"] = "1", ["REMIT_CODE"] = S(r["REMIT_CODE"]), ["REMIT_DATE"] = Shown(S(r["REMIT_DATE"])), ["REMIT_SEQ"] = S(r["REMIT_SEQ"]),
-                ["OUTCOM_SEQ"] = S(r["OUTCOM_SEQ"]), ["REMIT_TYPE"] = S(r["REMIT_TYPE"]), ["remit_type_dsc"] = S(r["REMIT_TYPE"]) == "2" ? "من حساب" : "نقداً",
+                ["OUTCOM_SEQ"] = S(r["OUTCOM_SEQ"]), ["PublicNumber"] = S(r["REMIT_CODE"]), ["TheNumber"] = S(r["OUTCOM_SEQ"]), ["REMIT_TYPE"] = S(r["REMIT_TYPE"]), ["remit_type_dsc"] = S(r["REMIT_TYPE"]) == "2" ? "من حساب" : "نقداً",
                 ["DELIVER_VIA"] = S(r["DELIVER_VIA"]), ["DELIVER_VIA_dsc"] = S(r["DELIVER_VIA"]) == "2" ? "إلى حساب" : "نقداً",
                 ["DELIVER_STATUS"] = S(r["DELIVER_STATUS"]), ["DELIVER_STATUS_id"] = S(r["STATUS"]), ["STATUS_DESC"] = StatusDesc(r), ["Status"] = StatusDesc(r),
                 ["ORIGINATION_AMOUNT"] = F(D(r["ORIG_AMOUNT"])), ["ORIGINATION_CURRENCY"] = CurName(S(r["ORIG_CURR"])),

@@ -13,38 +13,12 @@ namespace FendaTec.Tests
         static Form_Buying_currencies Open()
         {
             Ui.Start();
-            LogIn();
+            LoginTests.LogIn("admin");
             Ui.Answer = f => true;
             var form = new Form_Buying_currencies();
             form.Show();
             Ui.Pump(100);
             return form;
-        }
-
-        /// <summary>What the login sets for this screen: the user, branch, buy/sell privileges and the local look-ups.</summary>
-        static void LogIn()
-        {
-            var db = Ui.Server.Db;
-            var user = db["users"].First(u => (string)u["LoginId"] == "admin");
-            Program.ID_User = "admin";
-            Program.name_User = (string)user["UserName"];
-            Program.TELL_ID = (string)user["TELL_ID"];
-            Program.Branches_ID = "1";
-            Program.Branches_Name = (string)db["branches"][0]["BraName"];
-            Program.SELLB_CURR = Program.SELLB_CURR_InsPrv = Program.SELLB_CURR_QryPrv = Program.SELLB_CURR_UpdPrv = Program.SELLB_CURR_AprvPrv = Program.SELLB_CURR_PrntPrv = 1;
-            Program.SELLB_CURRACC = Program.SELLB_CURRACC_InsPrv = Program.SELLB_CURRACC_QryPrv = Program.SELLB_CURRACC_UpdPrv = Program.SELLB_CURRACC_AprvPrv = Program.SELLB_CURRACC_PrntPrv = 1;
-            Program.APPSELLB_CURR = Program.SELLBUY_ACC_InterBranch = 1;
-            var dcl = new DataAccessLayer();
-            dcl.InsertAndUpdate_Data("DELETE FROM Currency_s");
-            foreach (var c in db["currencies"])
-                dcl.InsertAndUpdate_Data("insert into Currency_s (order_f,CurrencyCode,CurrencyArDesc,CUR_CODE) values (" + c["order_f"] + ",'" + c["CurrencyCode"] + "','" + c["CurrencyArDesc"] + "','" + c["CUR_CODE"] + "')");
-            dcl.InsertAndUpdate_Data("DELETE FROM Purposes");
-            foreach (var p in db["purposes"])
-                dcl.InsertAndUpdate_Data("insert into Purposes (PurPose_id,PurPose_AR_name) values ('" + p["PurPose_id"] + "','" + p["PurPose_AR_name"] + "')");
-            var ids = new System.Data.DataTable();
-            ids.Columns.Add("CODE"); ids.Columns.Add("DESC_ARAB");
-            foreach (var i in db["idTypes"]) ids.Rows.Add((string)i["CODE"], (string)i["DESC_ARAB"]);
-            Program.DataTable_ListIDS_DESC_ARAB1 = ids;
         }
 
         static T C<T>(Form f, string name) where T : class { return Ui.Get<T>(f, name); }

@@ -12,28 +12,9 @@ namespace FendaTec.Tests
         const string Till = "1-101-886-1101-0", UsdTill = "1-101-884-1101-0";
         const string Fatima = "1-10002-886-2101-0", Mohammed = "1-10001-886-2101-0", MohammedUsd = "1-10001-884-2101-0";
 
-        /// <summary>What the login sets for these screens: the user, branch, voucher privileges and the local currency list.</summary>
-        static void LogIn()
-        {
-            Ui.Start();
-            var db = Ui.Server.Db;
-            var user = db["users"].First(u => (string)u["LoginId"] == "admin");
-            Program.ID_User = "admin";
-            Program.name_User = (string)user["UserName"];
-            Program.TELL_ID = (string)user["TELL_ID"];
-            Program.Branches_ID = "1";
-            Program.Branches_Name = (string)db["branches"][0]["BraName"];
-            Program.SANAD_SARF = Program.SANAD_SARF_Ins_Prv = Program.SANAD_SARF_Qry_Prv = Program.SANAD_SARF_Upd_Prv = Program.SANAD_SARF_Aprv_Prv = Program.SANAD_SARF_Prnt_Prv = 1;
-            Program.SANAD_KABTH = Program.SANAD_KABTH_Ins_Prv = Program.SANAD_KABTH_Qry_Prv = Program.SANAD_KABTH_Upd_Prv = Program.SANAD_KABTH_Aprv_Prv = Program.SANAD_KABTH_Prnt_Prv = 1;
-            var dcl = new DataAccessLayer();
-            dcl.InsertAndUpdate_Data("DELETE FROM Currency_s");
-            foreach (var c in db["currencies"])
-                dcl.InsertAndUpdate_Data("insert into Currency_s (order_f,CurrencyCode,CurrencyArDesc,CUR_CODE) values (" + c["order_f"] + ",'" + c["CurrencyCode"] + "','" + c["CurrencyArDesc"] + "','" + c["CUR_CODE"] + "')");
-        }
-
         static T Open<T>() where T : Form, new()
         {
-            LogIn();
+            LoginTests.LogIn();
             Ui.Answer = f => true;
             Ui.Dialogs.Clear();
             var form = new T();
@@ -164,6 +145,7 @@ namespace FendaTec.Tests
             {
                 decimal cust0 = Ui.Server.Balance(Mohammed);
                 Fill(f, 1, Till, Mohammed, "2000");
+                Assert.True(C<ComboBox>(f, "OperationType").Enabled);
                 Ui.Invoke(f, "button_Save_Click");
                 Assert.Contains(Ui.Dialogs, d => d.Contains("لابد من مطابقة التوقيع أولاً"));
                 Assert.Equal("", Text(f, "opr_no"));
@@ -188,6 +170,7 @@ namespace FendaTec.Tests
                 Assert.Equal("3", (string)op["TypeId"]);
                 Assert.Equal("1", (string)op["Flag"]);
                 Assert.Equal(cust0 + 2000, Ui.Server.Balance(Mohammed));
+                Select(C<DataGridView>(f, "ShowGridView"), "TRA_ID", (string)op["TRA_ID"]);
                 Assert.Contains("showSign: YES", Print(f, "button_Print_Click_1"));
             }
         }
@@ -286,9 +269,9 @@ namespace FendaTec.Tests
                 Func<decimal> balance = () =>
                 {
                     Ui.Invoke(s, "button_search_Click");
-                    var row = C<DataGridView>(s, "ShowGridView").Rows.Cast<DataGridViewRow>().Single();
-                    Assert.Equal(Fatima, row.Cells["FLD_CHAR9"].Value.ToString());
-                    return decimal.Parse(row.Cells["FLD_NUM1"].Value.ToString()) - decimal.Parse(row.Cells["FLD_NUM5"].Value.ToString());
+                    var row = (System.Data.DataRowView)C<DataGridView>(s, "ShowGridView").Rows.Cast<DataGridViewRow>().Single().DataBoundItem;
+                    Assert.Equal(Fatima, row["FLD_CHAR9"]);
+                    return decimal.Parse((string)row["FLD_NUM1"]) - decimal.Parse((string)row["FLD_NUM5"]);
                 };
                 C<RadioButton>(s, "currentBal").Checked = true;
                 Assert.Equal(Ui.Server.Balance(Fatima), balance());

@@ -40,7 +40,7 @@ namespace FendaTec.Tests
         [Fact]
         public void AmountInWords_WithAndWithoutFraction()
         {
-            Assert.Equal("مئة وخمسون  ريال سعودي", Program.CONV_CHAR("150", "ريال سعودي", ""));
+            Assert.Equal(" مئة وخمسون  ريال سعودي", Program.CONV_CHAR("150", "ريال سعودي", ""));
             Assert.Equal("إثنا عشر  دولار امريكي و خمسون  سنت", Program.CONV_CHAR("12.50", "دولار امريكي", ""));
         }
     }

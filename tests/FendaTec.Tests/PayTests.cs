@@ -85,6 +85,21 @@ namespace FendaTec.Tests
 
         static string Text(Form f, string name) { return C<Control>(f, name).Text; }
 
+        /// <summary>
+        /// Runs a dialog's handler that opens message boxes of its own: the dialog closer is busy with the
+        /// dialog, so a second one answers them.
+        /// </summary>
+        static void Nested(Form dialog, string handler)
+        {
+            var close = typeof(Ui).GetMethod("CloseDialogs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            using (var t = new Timer { Interval = 100 })
+            {
+                t.Tick += (o, e) => close.Invoke(null, null);
+                t.Start();
+                Ui.Invoke(dialog, handler);
+            }
+        }
+
         static JObject Remit(string code) { return Ui.Server.FindRemit(code); }
 
         static void Find(Form f, string code)
@@ -248,7 +263,7 @@ namespace FendaTec.Tests
                     var names = Ui.All(d).OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ToList();
                     var open = Ui.All(d).OfType<Button>().FirstOrDefault(x => x.Text == "Open");
                     if (open != null) { names[1].Text = front; open.PerformClick(); }
-                    if (d is Form_Scan_imag) { Ui.Invoke(d, "button_Scan_Click"); Ui.Invoke(d, "button_OK_Click"); }
+                    if (d is Form_Scan_imag) { Ui.Invoke(d, "button_Scan_Click"); Ui.Invoke(d, "button_OK_Click"); d.Hide(); }
                     return true;
                 };
                 Ui.Invoke(f, "button_OPEN_img1_Click");
@@ -317,6 +332,13 @@ namespace FendaTec.Tests
                 Assert.Contains("Report_resv_Remit2", Receipt());
                 Assert.Contains("BEN_ACCOUNT: " + Account, Receipt());
                 CloseReceipts();
+
+                var grid = C<DataGridView>(f, "dGV");
+                C<CheckBox>(f, "check_All_User").Checked = true;
+                Ui.Invoke(f, "button_Update_Click");
+                Assert.True(Ui.WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(x => x.Cells["PublicNumber"].Value.ToString() == code)));
+                Assert.All(grid.Rows.Cast<DataGridViewRow>(), x => Assert.Equal("DEPOSIT", x.Cells["DELIVER_VIA"].Value.ToString()));
+                Assert.Equal(grid.Rows.Count.ToString(), Text(f, "label_RemitCount"));
             }
         }
 
@@ -331,8 +353,8 @@ namespace FendaTec.Tests
                 bool saving = false;
                 Ui.Answer = d =>
                 {
-                    if (d is Form_get_accounts) Ui.Invoke(d, "button_OK_Click");
-                    if (d is Form_update_deliver && !saving) { saving = true; Ui.Invoke(d, "button_Save_Click"); }
+                    if (d is Form_get_accounts) { Ui.Invoke(d, "button_OK_Click"); d.Hide(); }
+                    if (d is Form_update_deliver && !saving) { saving = true; Nested(d, "button_Save_Click"); }
                     return true;
                 };
                 Ui.Invoke(f, "button_Edit_Click");

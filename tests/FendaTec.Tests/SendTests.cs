@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -11,34 +10,10 @@ namespace FendaTec.Tests
     /// <summary>The send screen (menu "إصدار حوالة") and its report screen, against the stand-in server.</summary>
     public class SendTests
     {
-        /// <summary>Logs in as the login does: Program's user, branch and privileges, and the look-ups it keeps.</summary>
-        static void LogIn()
-        {
-            Ui.Start();
-            var reply = JObject.Parse(new Class2().api_Process_Login("UserLogin", new { login_user = "admin", login_pass = "admin123", infopc = "", branchesvalue = "1" }));
-            Program.ID_User = "admin";
-            Program.Branches_ID = "1";
-            Program.TELL_ID = (string)reply["TELL_ID"];
-            Program.UniqCode = (string)reply["UniqCode"];
-            Program.Agnt_Name = (string)reply["AgentName"];
-            Program.Region = (string)reply["Region"];
-            Program.REMITCASH = Program.REMITCASH_Qry_Prv = Program.REMITCASH_Aprv_Prv = Program.REMITCASH_Prnt_Prv = 1;
-            Program.FTACCOUNT = Program.FTACCOUNT_Aprv_Prv = Program.REMITUPD = 1;
-            Program.DataTable_Region = reply["RegionsList"].ToObject<DataTable>();
-            Program.DataTable_Currency = reply["ListCurr"].ToObject<DataTable>();
-            Program.DataTable_ListIDS_DESC_ARAB1 = reply["ListIDS"].ToObject<DataTable>();
-            Program.DataTable_CountryCode = JsonConvert.DeserializeObject<DataTable>(new Class2().api_Process("getCountries", new { }));
-            Program.DataTable_PURPOSE_ID = JsonConvert.DeserializeObject<DataTable>(new Class2().api_Process("getPurposes", new { }));
-            var dcl = new DataAccessLayer();
-            if (dcl.SelectData("select * from RegionsDtl").Rows.Count == 0)
-                foreach (DataRow r in JsonConvert.DeserializeObject<DataTable>(new Class2().api_Process("RegionsDtl", new { })).Rows)
-                    dcl.InsertAndUpdate_Data("insert into RegionsDtl (Region_Id,UniqCode,AgentName) values ('" + r[0] + "','" + r[1] + "','" + r[2] + "')");
-        }
-
         /// <summary>The menu "إصدار حوالة" of the main window, opening the screen in a tab of a shown window.</summary>
         static Form_Send_Remitances Open()
         {
-            LogIn();
+            LoginTests.LogIn();
             foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f is Form_Report_View).ToList()) f.Close();
             var host = new Form { Width = 1300, Height = 900 };
             Program.tbc = new TabControl { Dock = DockStyle.Fill };
