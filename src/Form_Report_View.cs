@@ -15,6 +15,7 @@ namespace FendaTec
             Text = "عرض التقرير";
             WindowState = FormWindowState.Maximized;
             RightToLeft = RightToLeft.Yes;
+            Load += (sender, e) => reportViewer1.RefreshReport();
         }
     }
 }

@@ -122,7 +122,7 @@ namespace FendaTec
             Put(this.panel5, "رقم الحوالة:", this.REMIT_CODE, 0, 0);
             Put(this.panel5, "الخدمة:", this.Srvc, 1, 0);
             Put(this.panel5, null, this.button_Find_Remiting, 2, 0, 95);
-            Put(this.panel5, null, this.button_search_Name, 2, 0, 95, 105);
+            Put(this.panel5, null, this.button_search_Name, 2, 0, 130, 105);
             Put(this.panel5, null, this.button5, 3, 0, 120);
             Put(this.panel5, null, this.button_New, 3, 0, 70, 125);
             Put(this.panel5, null, this.Chek_Serch_Type, 0, 1);
@@ -171,15 +171,15 @@ namespace FendaTec
             Put(this.groupBox_Ben, this.label_birthDate, this.birthDate, 3, 1);
             Put(this.groupBox_Ben, "العنوان:", this.BEN_ADDRESS, 0, 2);
             Put(this.groupBox_Ben, "ملاحظات:", this.PURPOSE_DESCRIPTION, 1, 2);
-            Put(this.panel7, "مستلمون سابقون:", this.comboBox1, 0, 0, 200, 0, 320);
+            Put(this.panel7, "المستلمون:", this.comboBox1, 0, 0, 200, 0, 320);
             this.groupBox_Ben.Controls.Add(this.panel7);
 
             this.groupBox_img.Controls.AddRange(new Control[] { this.pictureBox1, this.pictureBox2, this.button_OPEN_img1, this.button_OPEN_img2, this.button_Scan_img1, this.button_Scan_img2, this.button1 });
 
-            int bx = 1186;
+            int bx = 1166;
             foreach (Button b in new[] { this.button_Save, this.button_ِApplay, this.button_RoolBack, this.button_Print, this.button_Edit, this.button_IdValid, this.button_Reports })
             {
-                b.Location = new Point(bx, 598); b.Size = new Size(110, 36); this.Controls.Add(b); bx -= 116;
+                b.Location = new Point(bx, 598); b.Size = new Size(130, 36); this.Controls.Add(b); bx -= 136;
             }
 
             this.REMIT_DATE_Find.Location = new Point(1150, 642); this.REMIT_DATE_Find.Size = new Size(140, 24);
@@ -264,7 +264,7 @@ namespace FendaTec
         /// Places a control in cell (col, row) of a four-column grid laid out from the right, with
         /// its caption (a text or a label) at its right.
         /// </summary>
-        internal static void Put(Control parent, object caption, Control c, int col, int row, int width = 200, int shift = 0, int x0 = 980)
+        internal static void Put(Control parent, object caption, Control c, int col, int row, int width = 200, int shift = 0, int x0 = 968)
         {
             int x = x0 - col * 320 + 200 - width - shift, y = (parent is GroupBox ? 20 : 8) + row * 30;
             c.Location = new Point(x, y);

@@ -81,7 +81,7 @@ namespace FendaTec
             Form_Transfer_money.Put(this.panel5, "رقم الحوالة:", this.REMIT_CODE, 0, 0);
             Form_Transfer_money.Put(this.panel5, "الخدمة:", this.Srvc, 1, 0);
             Form_Transfer_money.Put(this.panel5, null, this.button_Find_Remiting, 2, 0, 95);
-            Form_Transfer_money.Put(this.panel5, null, this.button_search_Name, 2, 0, 95, 105);
+            Form_Transfer_money.Put(this.panel5, null, this.button_search_Name, 2, 0, 130, 105);
             Form_Transfer_money.Put(this.panel5, null, this.button_New, 3, 0, 70);
             Form_Transfer_money.Put(this.panel5, null, this.checkBox1, 1, 1, 520);
 
@@ -115,13 +115,13 @@ namespace FendaTec
             Form_Transfer_money.Put(this.groupBox_Ben, "موبايل المستلم:", this.BEN_MOBILE2, 2, 1);
             Form_Transfer_money.Put(this.groupBox_Ben, "العنوان:", this.BEN_ADDRESS, 0, 2);
             Form_Transfer_money.Put(this.groupBox_Ben, "ملاحظات:", this.PURPOSE_DESCRIPTION, 1, 2);
-            Form_Transfer_money.Put(this.panel_Ben, "مستلمون سابقون:", this.comboBox1, 0, 0, 200, 0, 320);
+            Form_Transfer_money.Put(this.panel_Ben, "المستلمون:", this.comboBox1, 0, 0, 200, 0, 320);
             this.groupBox_Ben.Controls.Add(this.panel_Ben);
 
-            int bx = 1186;
+            int bx = 1166;
             foreach (Button b in new[] { this.button_Save, this.button_ِApplay, this.button_RoolBack, this.button_Print, this.button_Reports })
             {
-                b.Location = new Point(bx, 402); b.Size = new Size(110, 36); this.Controls.Add(b); bx -= 116;
+                b.Location = new Point(bx, 402); b.Size = new Size(130, 36); this.Controls.Add(b); bx -= 136;
             }
 
             this.REMIT_DATE_Find.Location = new Point(1150, 448); this.REMIT_DATE_Find.Size = new Size(140, 24);

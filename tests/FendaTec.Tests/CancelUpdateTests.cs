@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json;
@@ -38,43 +37,10 @@ namespace FendaTec.Tests
             }.ToString()));
         }
 
-        /// <summary>What the login sets: the user, branch, privileges of its UserPriv rows, look-up lists and the local agents table.</summary>
-        static void LogIn(string user)
-        {
-            Ui.Start();
-            var reply = JObject.Parse(new Class2().api_Process_Login("UserLogin", new { login_user = user, login_pass = user + "123", infopc = "", branchesvalue = "1" }));
-            Assert.Equal("1", (string)reply["Status"]);
-            Program.ID_User = user;
-            Program.Branches_ID = "1";
-            Program.Branches_Name = (string)Ui.Server.Db["branches"][0]["BraName"];
-            Program.TELL_ID = (string)reply["TELL_ID"];
-            Program.UniqCode = (string)reply["UniqCode"];
-            Program.Agnt_Name = (string)reply["AgentName"];
-            Program.sysDate = (string)reply["sysDate"];
-            var suffix = new[] { "", "_Ins_Prv", "_Qry_Prv", "_Upd_Prv", "_Aprv_Prv", "_Prnt_Prv" };
-            foreach (var name in Ui.Server.Db["users"].SelectMany(u => u["UserPriv"]).Select(p => (string)p["CODE"]).Distinct().SelectMany(c => suffix.Select(x => c + x)))
-                typeof(Program).GetField(name)?.SetValue(null, 0);
-            foreach (var p in reply["UserPriv"])
-            {
-                typeof(Program).GetField((string)p["CODE"])?.SetValue(null, 1);
-                foreach (var k in new[] { "InsPrv", "QryPrv", "UpdPrv", "AprvPrv", "PrntPrv" })
-                    if ((string)p[k] == "1") typeof(Program).GetField((string)p["CODE"] + "_" + k.Replace("Prv", "_Prv"))?.SetValue(null, 1);
-            }
-            Program.DataTable_Currency = reply["ListCurr"].ToObject<DataTable>();
-            Program.DataTable_ListIDS_DESC_ARAB1 = reply["ListIDS"].ToObject<DataTable>();
-            Program.DataTable_Region = reply["RegionsList"].ToObject<DataTable>();
-            Program.DataTable_CountryCode = Program.DataTable_BEN_NATIONALITY = JsonConvert.DeserializeObject<DataTable>(new Class2().api_Process("getCountries", new { }));
-            Program.DataTable_Srvc = JsonConvert.DeserializeObject<DataTable>(new Class2().api_Process("getSrvc", new { }));
-            var dcl = new DataAccessLayer();
-            dcl.InsertAndUpdate_Data("DELETE FROM RegionsDtl");
-            foreach (var r in Ui.Server.Db["regionsDtl"])
-                dcl.InsertAndUpdate_Data("insert into RegionsDtl (Region_Id,UniqCode,AgentName) values ('" + r["Region_Id"] + "','" + r["UniqCode"] + "','" + ((string)r["AgentName"]).Replace("'", "''") + "')");
-        }
-
         /// <summary>The screen as its menu in the main window opens it, in a tab of a shown window.</summary>
         static T Open<T>(string user, string menu) where T : Form
         {
-            LogIn(user);
+            LoginTests.LogIn(user);
             Ui.Answer = f => true;
             var host = new Form { Width = 1400, Height = 900 };
             Program.tbc = new TabControl { Dock = DockStyle.Fill };
@@ -129,7 +95,7 @@ namespace FendaTec.Tests
                 Assert.Equal("2", (string)Remit(code)["STATUS"]);
                 Assert.Equal("طلب المرسل", (string)Remit(code)["CANCEL_NOTE"]);
 
-                LogIn("admin");
+                LoginTests.LogIn("admin");
                 Find(f, code);
                 Assert.True(C<Button>(f, "button_ِApplay").Enabled);
                 Ui.Invoke(f, "button_ِApplay_Click");

@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -34,41 +33,10 @@ namespace FendaTec.Tests
             return code;
         }
 
-        /// <summary>What the login sets: the user, branch, the privileges of its UserPriv rows and the look-up lists.</summary>
-        static void LogIn(string user, string password)
-        {
-            Ui.Start();
-            var reply = JObject.Parse(new Class2().api_Process_Login("UserLogin", new { login_user = user, login_pass = password, infopc = "", branchesvalue = "1" }));
-            Assert.Equal("1", (string)reply["Status"]);
-            Program.ID_User = user;
-            Program.name_User = (string)reply["UserName"];
-            Program.Branches_ID = "1";
-            Program.Branches_Name = (string)Ui.Server.Db["branches"][0]["BraName"];
-            Program.TELL_ID = (string)reply["TELL_ID"];
-            Program.UniqCode = (string)reply["UniqCode"];
-            Program.Agnt_Name = (string)reply["AgentName"];
-            Program.sysDate = (string)reply["sysDate"];
-            var codes = Ui.Server.Db["users"].SelectMany(u => u["UserPriv"]).Select(p => (string)p["CODE"]).Distinct();
-            var suffix = new[] { "", "_Ins_Prv", "_Qry_Prv", "_Upd_Prv", "_Aprv_Prv", "_Prnt_Prv" };
-            foreach (var name in codes.SelectMany(c => suffix.Select(x => c + x)))
-                typeof(Program).GetField(name)?.SetValue(null, 0);
-            foreach (var p in reply["UserPriv"])
-            {
-                typeof(Program).GetField((string)p["CODE"])?.SetValue(null, 1);
-                foreach (var k in new[] { "InsPrv", "QryPrv", "UpdPrv", "AprvPrv", "PrntPrv" })
-                    if ((string)p[k] == "1") typeof(Program).GetField((string)p["CODE"] + "_" + k.Replace("Prv", "_Prv"))?.SetValue(null, 1);
-            }
-            Program.DataTable_Currency = reply["ListCurr"].ToObject<System.Data.DataTable>();
-            Program.DataTable_ListIDS_DESC_ARAB1 = reply["ListIDS"].ToObject<System.Data.DataTable>();
-            Program.DataTable_CountryCode = Program.DataTable_BEN_NATIONALITY = JsonConvert.DeserializeObject<System.Data.DataTable>(new Class2().api_Process("getCountries", new { }));
-            Program.DataTable_PURPOSE_ID = JsonConvert.DeserializeObject<System.Data.DataTable>(new Class2().api_Process("getPurposes", new { }));
-            Program.DataTable_Srvc = JsonConvert.DeserializeObject<System.Data.DataTable>(new Class2().api_Process("getSrvc", new { }));
-        }
-
         /// <summary>The screen as its menu in the main window opens it, in a tab of a shown window.</summary>
         static T Open<T>(string user = "admin") where T : Form
         {
-            LogIn(user, user + "123");
+            LoginTests.LogIn(user);
             Ui.Answer = f => true;
             var host = new Form { Width = 1300, Height = 900 };
             Program.tbc = new TabControl { Dock = DockStyle.Fill };

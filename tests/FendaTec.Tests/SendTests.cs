@@ -10,12 +10,15 @@ namespace FendaTec.Tests
     /// <summary>The send screen (menu "إصدار حوالة") and its report screen, against the stand-in server.</summary>
     public class SendTests
     {
+        static Form host;
+
         /// <summary>The menu "إصدار حوالة" of the main window, opening the screen in a tab of a shown window.</summary>
         static Form_Send_Remitances Open()
         {
             LoginTests.LogIn();
             foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f is Form_Report_View).ToList()) f.Close();
-            var host = new Form { Width = 1300, Height = 900 };
+            if (host != null) host.Dispose();
+            host = new Form { Width = 1300, Height = 900 };
             Program.tbc = new TabControl { Dock = DockStyle.Fill };
             host.Controls.Add(Program.tbc);
             host.Show();

@@ -61,7 +61,7 @@ namespace FendaTec.Tests
                 var boxText = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                 Dialogs.Add(f.Text + ": " + (boxText != null ? boxText.GetValue(f) + " " : "") + string.Join(" ", All(f).Where(c => c is Label || c is TextBox).Select(c => c.Text)));
                 bool yes = Answer(f);
-                if (!f.IsDisposed && f.Visible) f.DialogResult = yes ? DialogResult.Yes : DialogResult.No;
+                if (!f.IsDisposed && f.Visible && f.DialogResult == DialogResult.None) f.DialogResult = yes ? DialogResult.Yes : DialogResult.No;
             }
         }
 
