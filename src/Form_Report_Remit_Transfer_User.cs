@@ -717,7 +717,7 @@ namespace FendaTec
                         {
                             // Image.FromFile keeps the file locked while the image is alive, and
                             // the image stays on the hidden picture box.
-                            System.Drawing.Image jpgImage = System.Drawing.Image.FromFile(Environment.CurrentDirectory + "\\IMAGE_CARD\\" + BEN_ID_NUMBER.Trim() + "_1.jpg");
+                            System.Drawing.Image jpgImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Environment.CurrentDirectory, "IMAGE_CARD", BEN_ID_NUMBER.Trim() + "_1.jpg"));
                             pictureBox1.Image = jpgImage;
                             byteImage1 = null;
                             System.IO.MemoryStream PieceStream = new System.IO.MemoryStream();
@@ -734,7 +734,7 @@ namespace FendaTec
                         // suffix.
                         if (System.IO.File.Exists(Environment.CurrentDirectory + "\\IMAGE_CARD\\" + BEN_ID_NUMBER.Trim() + "_2.jpg"))
                         {
-                            System.Drawing.Image jpgImage = System.Drawing.Image.FromFile(Environment.CurrentDirectory + "\\IMAGE_CARD\\" + BEN_ID_NUMBER.Trim() + "_2.jpg");
+                            System.Drawing.Image jpgImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Environment.CurrentDirectory, "IMAGE_CARD", BEN_ID_NUMBER.Trim() + "_2.jpg"));
                             pictureBox2.Image = jpgImage;
                             byteImage2 = null;
                             System.IO.MemoryStream PieceStream = new System.IO.MemoryStream();

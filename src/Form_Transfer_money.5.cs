@@ -217,7 +217,6 @@ namespace FendaTec
                     Sanad.reportViewer1.LocalReport.ReportEmbeddedResource =
                                     ("FendaTec.Reports.Report_resv_Remit1.rdlc");
                     Sanad.reportViewer1.LocalReport.SetParameters(rptParams);
-                    Sanad.reportViewer1.RefreshReport();
 
                 }
 
@@ -592,7 +591,7 @@ namespace FendaTec
 
                             // Image.FromFile keeps the file locked while the Image lives. save_img
                             // skips existing files, so it does not write to a locked one.
-                            pictureBox1.Image = Image.FromFile(Environment.CurrentDirectory + "\\IMAGE_CARD\\" + BEN_ID_NUMBER.Text.Trim() + "_1.jpg");
+                            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Environment.CurrentDirectory, "IMAGE_CARD", BEN_ID_NUMBER.Text.Trim() + "_1.jpg"));
                             byteImage1 = null;
                             MemoryStream ms = new MemoryStream();
 
@@ -610,7 +609,7 @@ namespace FendaTec
 
                         if (System.IO.File.Exists(Environment.CurrentDirectory + "\\IMAGE_CARD\\" + BEN_ID_NUMBER.Text.Trim() + "_2.jpg"))
                         {
-                            pictureBox2.Image = Image.FromFile(Environment.CurrentDirectory + "\\IMAGE_CARD\\" + BEN_ID_NUMBER.Text.Trim() + "_2.jpg");
+                            pictureBox2.Image = Image.FromFile(System.IO.Path.Combine(Environment.CurrentDirectory, "IMAGE_CARD", BEN_ID_NUMBER.Text.Trim() + "_2.jpg"));
 
                             byteImage2 = null;
                             MemoryStream ms = new MemoryStream();
@@ -656,7 +655,7 @@ namespace FendaTec
 
                         // If byteImage1 is set but pictureBox1 has no image, this throws, and the
                         // catch also skips image 2.
-                        pictureBox1.Image.Save(Environment.CurrentDirectory + "\\IMAGE_CARD\\" + BEN_ID_NUMBER.Text.Trim() + "_1.jpg");
+                        pictureBox1.Image.Save(System.IO.Path.Combine(Environment.CurrentDirectory, "IMAGE_CARD", BEN_ID_NUMBER.Text.Trim() + "_1.jpg"));
 
 
 
@@ -671,7 +670,7 @@ namespace FendaTec
 
 
 
-                        pictureBox2.Image.Save(Environment.CurrentDirectory + "\\IMAGE_CARD\\" + BEN_ID_NUMBER.Text.Trim() + "_2.jpg");
+                        pictureBox2.Image.Save(System.IO.Path.Combine(Environment.CurrentDirectory, "IMAGE_CARD", BEN_ID_NUMBER.Text.Trim() + "_2.jpg"));
 
 
 

@@ -846,11 +846,6 @@ namespace FendaTec
                     checkBox1.Visible = true;
                     checkBox1.Checked = true;
                 }
-                if (Col(row, "DELIVER_VIA_id") != "DEPOSIT")
-                {
-                    Classes.CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "الحوالة ليست للصرف إلى حسـاب");
-                    return;
-                }
                 REMIT_CODE.Text = Col(row, "RemitCode");
                 REMIT_DATE.Text = Col(row, "RemitDate");
                 INCOM_SEQ.Text = Col(row, "TheNumber");

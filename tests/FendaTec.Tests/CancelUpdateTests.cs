@@ -146,7 +146,7 @@ namespace FendaTec.Tests
             {
                 Find(f, code);
                 C<TabControl>(f, "tabControl1").SelectedIndex = 1;
-                C<ComboBox>(f, "COUNTRY").SelectedValue = "1";
+                C<ComboBox>(f, "COUNTRY").SelectedValue = "967";
                 C<ComboBox>(f, "RegionId").SelectedValue = "2";
                 Assert.True(C<Panel>(f, "panel_TO_DEST").Visible);
                 Assert.Equal("1002", C<ComboBox>(f, "ToAgent").SelectedValue.ToString());

@@ -22,7 +22,7 @@ namespace FendaTec.Tests
             {
                 ["UNIQ_CODE"] = "1001", ["BR_CODE"] = "1", ["CURR_CODE"] = "admin", ["REQUEST_CODE"] = Guid.NewGuid().ToString("N"),
                 ["REGION_ID"] = "1", ["AGENT_NAME"] = "0", ["SENDER_NAME"] = "سالم أحمد", ["SENDER_MOBILE"] = "777111222",
-                ["BEN_NAME"] = "خالد محمد " + Guid.NewGuid().ToString("N").Substring(0, 6), ["BEN_MOBILE"] = "777333444",
+                ["BEN_NAME"] = "خالد محمد " + Guid.NewGuid().ToString("N").Substring(0, 6), ["BEN_MOBILE"] = "777333444", ["BEN_ADDRESS"] = "صنعاء - التحرير",
                 ["P_ORGN_CODE"] = "886", ["P_ORGN_AMNT"] = "100000", ["FEE_AMOUNT"] = "1000", ["FEE_CUR_CODE"] = "886", ["FEE_CHANGED"] = "0",
                 ["From_Type"] = "1", ["To_Type"] = toAccount ? "2" : "1", ["CR_ACCT_NO"] = toAccount ? Account : "", ["CR_ACCT_NAME"] = toAccount ? "محمد علي الحداد" : ""
             }.ToString()));
@@ -52,21 +52,6 @@ namespace FendaTec.Tests
         static T C<T>(Form f, string name) where T : class { return Ui.Get<T>(f, name); }
 
         static string Text(Form f, string name) { return C<Control>(f, name).Text; }
-
-        /// <summary>
-        /// Runs a dialog's handler that opens message boxes of its own: the dialog closer is busy with the
-        /// dialog, so a second one answers them.
-        /// </summary>
-        static void Nested(Form dialog, string handler)
-        {
-            var close = typeof(Ui).GetMethod("CloseDialogs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-            using (var t = new Timer { Interval = 100 })
-            {
-                t.Tick += (o, e) => close.Invoke(null, null);
-                t.Start();
-                Ui.Invoke(dialog, handler);
-            }
-        }
 
         static JObject Remit(string code) { return Ui.Server.FindRemit(code); }
 
@@ -230,8 +215,10 @@ namespace FendaTec.Tests
                 {
                     var names = Ui.All(d).OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ToList();
                     var open = Ui.All(d).OfType<Button>().FirstOrDefault(x => x.Text == "Open");
-                    if (open != null) { names[1].Text = front; open.PerformClick(); }
-                    if (d is Form_Scan_imag) { Ui.Invoke(d, "button_Scan_Click"); Ui.Invoke(d, "button_OK_Click"); d.Hide(); }
+                    // The file view makes thumbnails of the folder it shows first; clicking Open before they are
+                    // done locks Mono's dialog.
+                    if (open != null) { Ui.Pump(1000); names[1].Text = front; open.PerformClick(); }
+                    if (d is Form_Scan_imag) { Ui.Invoke(d, "button_Scan_Click"); Ui.Invoke(d, "button_OK_Click"); }
                     return true;
                 };
                 Ui.Invoke(f, "button_OPEN_img1_Click");
@@ -321,8 +308,8 @@ namespace FendaTec.Tests
                 bool saving = false;
                 Ui.Answer = d =>
                 {
-                    if (d is Form_get_accounts) { Ui.Invoke(d, "button_OK_Click"); d.Hide(); }
-                    if (d is Form_update_deliver && !saving) { saving = true; Nested(d, "button_Save_Click"); }
+                    if (d is Form_get_accounts) { Ui.Invoke(d, "button_OK_Click"); }
+                    if (d is Form_update_deliver && !saving) { saving = true; Ui.Invoke(d, "button_Save_Click"); }
                     return true;
                 };
                 Ui.Invoke(f, "button_Edit_Click");

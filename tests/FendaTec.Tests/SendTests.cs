@@ -206,6 +206,7 @@ namespace FendaTec.Tests
             Ui.Invoke(report, "buttonPrintTotal_Click");
             Assert.Contains("Report_Remits_send_Totals", Receipt());
             C<RadioButton>(report, "radioButton2").Checked = true;
+            C<DateTimePicker>(report, "FromDate").Value = C<DateTimePicker>(report, "toDate").Value = new DateTime(2021, 1, 1);
             Ui.Dialogs.Clear();
             Ui.Invoke(report, "buttonPrintDetils_Click");
             Assert.Contains(Ui.Dialogs, d => d.Contains("لا توجد حوالات مصروفة"));

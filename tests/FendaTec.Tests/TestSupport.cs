@@ -18,6 +18,7 @@ namespace FendaTec.Tests
     {
         static RemitServer.Server server;
         static Timer closer;
+        static readonly HashSet<Form> answering = new HashSet<Form>();
 
         /// <summary>The text of every dialog answered so far (caption and the texts of its labels).</summary>
         public static readonly List<string> Dialogs = new List<string>();
@@ -47,20 +48,30 @@ namespace FendaTec.Tests
         {
             var s = Server;
             if (closer != null) return;
-            closer = new Timer { Interval = 100 };
-            closer.Tick += (o, e) => CloseDialogs();
-            closer.Start();
+            closer = Closer();
+        }
+
+        static Timer Closer()
+        {
+            var t = new Timer { Interval = 100 };
+            t.Tick += (o, e) => CloseDialogs();
+            t.Start();
+            return t;
         }
 
         static void CloseDialogs()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!f.Modal || f.IsDisposed || !f.Visible) continue;
+                if (!f.Modal || f.IsDisposed || !f.Visible || answering.Contains(f)) continue;
+                answering.Add(f);
                 // Mono's message box draws its text itself: read it from the form.
                 var boxText = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                 Dialogs.Add(f.Text + ": " + (boxText != null ? boxText.GetValue(f) + " " : "") + string.Join(" ", All(f).Where(c => c is Label || c is TextBox).Select(c => c.Text)));
-                bool yes = Answer(f);
+                bool yes;
+                // A timer does not tick again inside its own Tick: another one answers the dialogs the answer opens.
+                using (Closer()) yes = Answer(f);
+                answering.Remove(f);
                 if (!f.IsDisposed && f.Visible && f.DialogResult == DialogResult.None) f.DialogResult = yes ? DialogResult.Yes : DialogResult.No;
             }
         }
