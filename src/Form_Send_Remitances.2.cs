@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using System.Runtime.InteropServices;
 using WIA;
 using System.Drawing;
@@ -925,7 +926,16 @@ namespace FendaTec
                     return;
                 }
             }
+            Send_Remit(sender, e, false);
+        }
 
+        /// <summary>
+        /// The submit of both the new send (button_Save_Click, isNew) and the edit: the checks, a
+        /// confirmation, the DeskBr_SendeRemit_UP2 payload (new: this entry's REQUEST_CODE, IS_EDIT
+        /// and APPROV 1, with PURPOSE_DESCRIPTION; edit: REMIT_CODE, IS_EDIT and APPROV 2) and the reply.
+        /// </summary>
+        private void Send_Remit(object sender, EventArgs e, bool isNew)
+        {
             try
             {
 
@@ -946,7 +956,10 @@ namespace FendaTec
             }
             string SENDER_MOBILE1 = SENDER_MOBILE.Text.Trim();
 
-            button_Print.Enabled = false;
+            if (!isNew)
+            {
+                button_Print.Enabled = false;
+            }
             // A lone dash or underscore is sent as an empty global code.
             if (GlobalCode.Text.Trim() == "-" || GlobalCode.Text.Trim() == "_")
             {
@@ -954,7 +967,7 @@ namespace FendaTec
             }
 
             // ORIGINATION_AMOUNT_Leave is run to fill the fee. If the fee is still empty
-            // afterwards, the edit stops without a message.
+            // afterwards, it stops without a message.
             if (FEE_AMOUNT.Text.Trim() == string.Empty)
             {
                 ORIGINATION_AMOUNT_Leave(sender, e);
@@ -999,7 +1012,7 @@ namespace FendaTec
                 ORIGINATION_CURRENCY.Focus();
                 return;
             }
-            if (FEE_CUR_CODE.Text.Trim() == string.Empty)
+            if (!isNew && FEE_CUR_CODE.Text.Trim() == string.Empty)
             {
                 ORIGINATION_AMOUNT_Leave(sender, e);
             }
@@ -1027,7 +1040,9 @@ namespace FendaTec
             // the amounts.
             Sum_Total_AMOUNT();
 
-            if (CLS_MessagBox.Messag_Data_return_Check("save", "تعديل حوالة", "تأكيد عملية تعديل الحوالة رقـم  / " + REMIT_CODE.Text.Trim() + "  بمبلغ وقدره/ " + ORIGINATION_AMOUNT.Text.Trim() + " " + ORIGINATION_CURRENCY.Text) == false)
+            if (CLS_MessagBox.Messag_Data_return_Check("save", isNew ? "إصدار حوالة" : "تعديل حوالة", isNew
+                ? "تأكيد عملية إصدار حوالة بمبلغ وقدره/ " + ORIGINATION_AMOUNT.Text.Trim() + " " + ORIGINATION_CURRENCY.Text + " إلى/ " + BEN_NAME.Text.Trim()
+                : "تأكيد عملية تعديل الحوالة رقـم  / " + REMIT_CODE.Text.Trim() + "  بمبلغ وقدره/ " + ORIGINATION_AMOUNT.Text.Trim() + " " + ORIGINATION_CURRENCY.Text) == false)
             {
                 return;
             }
@@ -1078,7 +1093,7 @@ namespace FendaTec
                 UNIQ_CODE = Program.UniqCode,
                 BR_CODE = Program.Branches_ID,
                 CURR_CODE = Program.ID_User.ToString().Trim(),
-                P_REMIT_CODE = REMIT_CODE.Text.Trim(),
+                P_REMIT_CODE = isNew ? REQUEST_CODE : REMIT_CODE.Text.Trim(),
                 REGION_ID = RegionId.SelectedValue,
                 AGENT_NAME = ToAgent_SelectedValue,
                 SENDER_NAME = SENDER_NAME.Text.Trim(),
@@ -1108,8 +1123,8 @@ namespace FendaTec
                 FEE_CUR_CODE = Convert.ToInt32(FEE_CUR_CODE.SelectedValue),
                 ORIGINALFEE = Convert.ToDouble(FEE_AMOUNT.Text.Trim()),
                 FEE_CHANGED = FEE_CHANGED,
-                IS_EDIT = 2,
-                APPROV = 2,
+                IS_EDIT = isNew ? 1 : 2,
+                APPROV = isNew ? 1 : 2,
                 IsRemove = 1,
                 pcname = Program.PCNAME,
                 pcmac = Program.MAC_Address,
@@ -1129,6 +1144,13 @@ namespace FendaTec
                 FEEEXCHANGERATE = FEEEXCHANGERATE,
                 fixingAgents = fixingAgents
             };
+            // The new send also carries the purpose description, as its last value.
+            if (isNew)
+            {
+                JObject sent = JObject.FromObject(input);
+                sent["PURPOSE_DESCRIPTION"] = PURPOSE_DESCRIPTION.Text.Trim();
+                input = sent;
+            }
 
 
             // This call sits outside the try below.
@@ -1142,6 +1164,42 @@ namespace FendaTec
                     // "1" and "2" are the success replies.
                     if (Country.result.ToString() == "1" || Country.result.ToString() == "2")
                     {
+                        if (isNew)
+                        {
+                            FEE_CHANGED = 0;
+                            FeeCncl = 0;
+                            REMIT_CODE.Text = Country.RequestCode;
+                            REMIT_DATE.Text = Country.P_REMIT_DATE;
+                            DeliverStatus.Text = Country.P_DELIVER_STATUS;
+                            Status.Text = Country.P_DELIVER_STATUS_id;
+                            REMIT_SEQ.Text = Country.P_REMIT_SEQ;
+                            OUTCOM_SEQ.Text = Country.P_OUTCOM_SEQ;
+                            Locked_text(true, false);
+                            groupBox1.Enabled = false;
+                            groupBox2.Enabled = false;
+                            // As for a row picked in the list: a remittance waiting for تحقيق can be
+                            // approved, edited or cancelled; one ready to pay only printed.
+                            bool pending = DeliverStatus.Text == "PENDING" && Status.Text.Trim() == "0";
+                            button_Save.Enabled = false;
+                            button_RoolBack.Enabled = false;
+                            button_ِApprov.Enabled = pending;
+                            button_Remove_Remit.Enabled = pending;
+                            button_Edit.Enabled = pending;
+                            button_Edit.Text = "تعديل";
+                            button_Print.Enabled = false;
+                            button_New.Enabled = true;
+                            dGV.Enabled = true;
+                            CLS_MessagBox.Messag_Data_Resualt_iformatin("info", Country.stMsg);
+                            if (DeliverStatus.Text.Trim() == "PENDING" && Status.Text.Trim() == "1")
+                            {
+                                Print_Sanad("1");
+                            }
+                            if (Program.REMITCASH_Qry_Prv == 1)
+                            {
+                                button_Update_Click(sender, e);
+                            }
+                            return;
+                        }
                         // After success these are reset to -1 so the next transfer starts without
                         // the previous lookup values.
                         FeeAmount_R = -1;
