@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using IrisSkin2;
 using System.Transactions;
 using System.Web;
 

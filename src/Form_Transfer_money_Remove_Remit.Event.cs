@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using IrisSkin2;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

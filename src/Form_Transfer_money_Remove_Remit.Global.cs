@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using IrisSkin2;
 using System.Web;
 
 namespace FendaTec

@@ -1,6 +1,5 @@
 using System.Transactions;
 using System.Windows.Forms;
-using IrisSkin2;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
