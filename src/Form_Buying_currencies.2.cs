@@ -473,8 +473,8 @@ namespace FendaTec
                     {
                         BuyChoice.Checked = true;
                     }
-                    fromCurrList.SelectedValue = ShowGridView.CurrentRow.Cells["FROM_CURR_CODE"].Value.ToString();
-                    toCurrList.SelectedValue = ShowGridView.CurrentRow.Cells["TO_CURR_CODE"].Value.ToString();
+                    fromCurrList.SelectedValue = Convert.ToInt32(ShowGridView.CurrentRow.Cells["FROM_CURR_CODE"].Value);
+                    toCurrList.SelectedValue = Convert.ToInt32(ShowGridView.CurrentRow.Cells["TO_CURR_CODE"].Value);
                     fromCurrName.Text = ShowGridView.CurrentRow.Cells["from_CUR_NAME"].Value.ToString();
                     fCurr.Text = fromCurrName.Text;
                     toCurrNameLB.Text = ShowGridView.CurrentRow.Cells["to_CUR_NAME"].Value.ToString();
@@ -546,7 +546,7 @@ namespace FendaTec
                     transNotes.Text = ShowGridView.CurrentRow.Cells["NOTE"].Value == null ? string.Empty : ShowGridView.CurrentRow.Cells["NOTE"].Value.ToString();
                     try
                     {
-                        NationalityList.SelectedValue = ShowGridView.CurrentRow.Cells["NATIONALITY"].Value.ToString();
+                        NationalityList.SelectedValue = Convert.ToInt32(ShowGridView.CurrentRow.Cells["NATIONALITY"].Value);
                     }
                     catch (Exception ex_In_Nat)
                     {

@@ -477,7 +477,7 @@ namespace FendaTec
                             accName2.Text = showSearch.accountName.Text;
                             // The target currency follows the chosen account's currency, which can
                             // change the currency list without the user selecting it.
-                            toCurrList.SelectedValue = showSearch.currCode2.Text;
+                            toCurrList.SelectedValue = Convert.ToInt32(showSearch.currCode2.Text);
                         // A name the user has already typed is kept; the account name is used only
                         // when the field is empty.
                         if (string.IsNullOrEmpty(clientName.Text))

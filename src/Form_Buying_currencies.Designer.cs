@@ -1046,7 +1046,7 @@ namespace FendaTec
             this.crossAmountWord.ForeColor = Color.Navy;
             this.crossAmountWord.Location = new Point(5, 255);
             this.crossAmountWord.Name = "crossAmountWord";
-            this.crossAmountWord.Size = new Size(290, 20);
+            this.crossAmountWord.Size = new Size(290, 24);
             this.crossAmountWord.TabIndex = 42;
             this.crossAmountWord.Text = "";
             // 
@@ -1491,7 +1491,7 @@ namespace FendaTec
             this.amountWord.ForeColor = Color.Navy;
             this.amountWord.Location = new Point(5, 230);
             this.amountWord.Name = "amountWord";
-            this.amountWord.Size = new Size(290, 20);
+            this.amountWord.Size = new Size(290, 24);
             this.amountWord.TabIndex = 40;
             this.amountWord.Text = "";
             // 
@@ -2111,13 +2111,14 @@ namespace FendaTec
             // 
             // Form_Buying_currencies
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleDimensions = new SizeF(9F, 18F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.White;
             this.ClientSize = new Size(1287, 740);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.panel3);
             this.Controls.Add(this.panel2);
+            this.Font = new Font("Arial", 9F, FontStyle.Bold);
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "Form_Buying_currencies";
             this.RightToLeft = RightToLeft.Yes;

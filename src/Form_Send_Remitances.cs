@@ -35,10 +35,13 @@ namespace FendaTec
 
         /// <summary>
         /// A look-up with its key column as whole numbers, so that a key set as a number (967, 886,
-        /// Program.Region) finds its row; rows whose key is not a number are left out.
+        /// Program.Region, service 1) finds its row; rows whose key is not a number are left out, and
+        /// no look-up gives none. The local tables declare these keys INT; the look-ups the login
+        /// takes from the service hold them as text.
         /// </summary>
         internal static DataTable Keyed(DataTable from, string key)
         {
+            if (from == null) return null;
             DataTable t = from.Clone();
             t.Columns[key].DataType = typeof(int);
             int n;

@@ -1069,7 +1069,7 @@ namespace FendaTec
                 }
                 // Setting SelectedValue from code does not raise SelectionChangeCommitted, so the
                 // birth date and agent note fields keep their current visibility.
-                Srvc.SelectedValue = "5";
+                Srvc.SelectedValue = 5;
                 button_Find_Remiting_Click(sender, e);
             }
             catch { }

@@ -114,7 +114,7 @@ namespace FendaTec
                 try { BEN_ID_NUMBER.Text = dGV.Rows[e.RowIndex].Cells["IdNumber"].Value.ToString(); } catch { }
                 try { Label_Status.Text = dGV.Rows[e.RowIndex].Cells["Status"].Value.ToString(); } catch { }
                 try { DeliverStatus.Text = dGV.Rows[e.RowIndex].Cells["DeliverStatus"].Value.ToString(); } catch { }
-                try { RECEIPT_CURR_ID.SelectedValue = dGV.Rows[e.RowIndex].Cells["RECEIPT_CURR_ID"].Value.ToString(); } catch { }
+                try { RECEIPT_CURR_ID.SelectedValue = Convert.ToInt32(dGV.Rows[e.RowIndex].Cells["RECEIPT_CURR_ID"].Value); } catch { }
                 try { RECEIPT_EXCH_RATE.Text = dGV.Rows[e.RowIndex].Cells["RECEIPT_EXCH_RATE"].Value.ToString(); } catch { }
                 try
                 {
@@ -618,33 +618,24 @@ namespace FendaTec
 
         private void Form_Transfer_money_Load(object sender, EventArgs e)
         {
-            Fill(Srvc, Program.DataTable_Srvc, "CODE", "DESC_ARAB");
-            Fill(BEN_ID_TYPE, Program.DataTable_ListIDS_DESC_ARAB1, "CODE", "DESC_ARAB");
-            Fill(BEN_NATIONALITY, Program.DataTable_BEN_NATIONALITY ?? Program.DataTable_CountryCode, "CountryID", "CountryName");
-            Fill(PURPOSE_ID, Program.DataTable_PURPOSE_ID, "PurPose_id", "PurPose_AR_name");
-            Fill(RECEIPT_CURR_ID, Program.DataTable_Currency, "CurrencyCode", "CurrencyArDesc");
+            Srvc.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_Srvc, "CODE");
+            Srvc.DisplayMember = "DESC_ARAB";
+            Srvc.ValueMember = "CODE";
+            BEN_ID_TYPE.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_ListIDS_DESC_ARAB1, "CODE");
+            BEN_ID_TYPE.DisplayMember = "DESC_ARAB";
+            BEN_ID_TYPE.ValueMember = "CODE";
+            BEN_NATIONALITY.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_BEN_NATIONALITY ?? Program.DataTable_CountryCode, "CountryID");
+            BEN_NATIONALITY.DisplayMember = "CountryName";
+            BEN_NATIONALITY.ValueMember = "CountryID";
+            PURPOSE_ID.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_PURPOSE_ID, "PurPose_id");
+            PURPOSE_ID.DisplayMember = "PurPose_AR_name";
+            PURPOSE_ID.ValueMember = "PurPose_id";
+            RECEIPT_CURR_ID.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_Currency, "CurrencyCode");
+            RECEIPT_CURR_ID.DisplayMember = "CurrencyArDesc";
+            RECEIPT_CURR_ID.ValueMember = "CurrencyCode";
+            foreach (ComboBox c in new[] { BEN_ID_TYPE, BEN_NATIONALITY, PURPOSE_ID, RECEIPT_CURR_ID })
+                c.SelectedIndex = -1;
             Srvc.SelectedValue = 1;
-        }
-
-        /// <summary>
-        /// Binds a look-up list to a combo box. The values become whole numbers, the type the
-        /// screens give SelectedValue.
-        /// </summary>
-        internal static void Fill(ComboBox box, System.Data.DataTable source, string value, string text)
-        {
-            if (source == null) return;
-            System.Data.DataTable t = new System.Data.DataTable();
-            t.Columns.Add(value, typeof(int));
-            t.Columns.Add(text);
-            foreach (System.Data.DataRow r in source.Rows)
-            {
-                int v;
-                if (int.TryParse(r[value].ToString(), out v)) t.Rows.Add(v, r[text].ToString());
-            }
-            box.DataSource = t;
-            box.DisplayMember = text;
-            box.ValueMember = value;
-            box.SelectedIndex = -1;
         }
 
         /// <summary>

@@ -431,9 +431,9 @@ namespace FendaTec
                     return;
                 }
                 // A code lookup forces service 5 before searching, while the name search and New
-                // use 1. SelectedValue selects an item by Equals on its value, so the string "5"
-                // and the int 1 select an item only when the bound value has the same type.
-                Srvc.SelectedValue = "5";
+                // use 1. SelectedValue selects an item by Equals on its value, so both are given
+                // as whole numbers, the type of the bound codes.
+                Srvc.SelectedValue = 5;
                 button_Find_Remiting_Click(sender, e);
             }
             catch { }

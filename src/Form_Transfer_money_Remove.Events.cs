@@ -27,7 +27,7 @@ namespace FendaTec
         {
             try
             {
-                Srvc.DataSource = Program.DataTable_Srvc;
+                Srvc.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_Srvc, "CODE");
                 Srvc.DisplayMember = "DESC_ARAB";
                 Srvc.ValueMember = "CODE";
             }

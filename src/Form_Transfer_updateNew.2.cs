@@ -1057,7 +1057,7 @@ namespace FendaTec
         }
 
         /// <summary>
-        /// A remittance code is required. Srvc is set to "5" before the lookup runs.
+        /// A remittance code is required. Srvc is set to service 5 before the lookup runs.
         /// </summary>
         private void button5_Click(object sender, EventArgs e)
         {
@@ -1072,7 +1072,7 @@ namespace FendaTec
 
                     return;
                 }
-                Srvc.SelectedValue = "5";
+                Srvc.SelectedValue = 5;
                 button_Find_Remiting_Click(sender, e);
             }
             catch

@@ -207,22 +207,31 @@ namespace RemitServer
             return DateTime.TryParseExact(d, "dd/MM/yyyy", SbInv, DateTimeStyles.None, out v) ? v.ToString("yyyy/MM/dd", SbInv) : "";
         }
 
-        /// <summary>Paid by account: the client's first account gives the amount, the second gets the counter amount.</summary>
+        /// <summary>
+        /// Paid by account: a purchase debits the client's first account by the amount and credits the
+        /// second by the counter amount; a sale (TYPE "S") credits the first and debits the second.
+        /// </summary>
         void SbPostMovements(JObject rec, string user)
         {
             if ((string)rec["PAID"] != "2") return;
             string note = (string)rec["TRANS_TYPE"] + " عملة " + rec["TR_CODE"];
-            Move((string)rec["FROMACCNO"], (decimal)rec["CASHE_AMOUNT"], 0, note, (string)rec["TR_CODE"], "بيع وشراء العملات", user);
-            Move((string)rec["TOACCNO"], 0, (decimal)rec["cross_AMOUNT"], note, (string)rec["TR_CODE"], "بيع وشراء العملات", user);
+            SbMove(rec, (string)rec["TYPE"] == "S", note, user);
         }
 
-        /// <summary>Takes back what SbPostMovements recorded (before an update, on a cancel).</summary>
+        /// <summary>Takes back what SbPostMovements recorded (before an update, on a cancel), whichever way it went.</summary>
         void SbReverseMovements(JObject rec, string user)
         {
             if ((string)rec["PAID"] != "2") return;
             string note = "عكس " + rec["TRANS_TYPE"] + " عملة " + rec["TR_CODE"];
-            Move((string)rec["FROMACCNO"], 0, (decimal)rec["CASHE_AMOUNT"], note, (string)rec["TR_CODE"], "بيع وشراء العملات", user);
-            Move((string)rec["TOACCNO"], (decimal)rec["cross_AMOUNT"], 0, note, (string)rec["TR_CODE"], "بيع وشراء العملات", user);
+            SbMove(rec, (string)rec["TYPE"] != "S", note, user);
+        }
+
+        /// <summary>The two movements of an operation: the first account credited (or, when not, debited) by the amount, the second the other way by the counter amount.</summary>
+        void SbMove(JObject rec, bool creditFirst, string note, string user)
+        {
+            decimal amount = (decimal)rec["CASHE_AMOUNT"], cross = (decimal)rec["cross_AMOUNT"];
+            Move((string)rec["FROMACCNO"], creditFirst ? 0 : amount, creditFirst ? amount : 0, note, (string)rec["TR_CODE"], "بيع وشراء العملات", user);
+            Move((string)rec["TOACCNO"], creditFirst ? cross : 0, creditFirst ? 0 : cross, note, (string)rec["TR_CODE"], "بيع وشراء العملات", user);
         }
 
         static readonly string[] SbListColumns = { "TR_CODE", "TRANS_DATE", "MOBILE", "PAID_TYPE", "PAY_TYPE", "TRANS_TYPE", "from_CUR_NAME", "to_CUR_NAME", "EXCH_RATE", "CASHE_AMOUNT", "cross_AMOUNT", "CROSS_BASE_AMT", "TRANS_BASE_AMT", "ST_DESC", "STATUS", "USER_NAME", "CLIENT_NAME", "NOTE", "ARABIC_BRA_NAME", "TO_CURR_CODE", "FROM_CURR_CODE", "NATIONALITY", "ID_TYPE", "ID_NUMBER", "ISSUE_PLACE", "EXP_DATE", "RECID_ISSUE_DATE", "FROMACCNO", "TOACCNO", "FROM_ACC_NAME", "TO_ACC_NAME", "CREATE_USER" };

@@ -31,11 +31,11 @@ namespace FendaTec.Tests
             Ui.Invoke(f, leave);
         }
 
-        /// <summary>The user picks the two currencies (codes as the lists hold them).</summary>
+        /// <summary>The user picks the two currencies (the lists hold their codes as numbers).</summary>
         static void Pair(Form f, string from, string to)
         {
-            C<ComboBox>(f, "fromCurrList").SelectedValue = from;
-            C<ComboBox>(f, "toCurrList").SelectedValue = to;
+            C<ComboBox>(f, "fromCurrList").SelectedValue = int.Parse(from);
+            C<ComboBox>(f, "toCurrList").SelectedValue = int.Parse(to);
         }
 
         static JObject Op(string code)
@@ -120,6 +120,37 @@ namespace FendaTec.Tests
                 Assert.NotNull(Op(Text(f, "opr_no")));
                 Assert.Equal(usdBefore + 100, Ui.Server.Balance(usdAcc));
                 Assert.Equal(yerBefore - 53000, Ui.Server.Balance(yerAcc));
+            }
+        }
+
+        [Fact]
+        public void SellByAccount_PostsOppositeToAPurchase_AndTheCancelTakesItBack()
+        {
+            const string usdAcc = "1-10001-884-2101-0", yerAcc = "1-10001-886-2101-0";
+            using (var f = Open())
+            {
+                Ui.Invoke(f, "button_new_Click");
+                Pair(f, "884", "886");
+                C<RadioButton>(f, "AccChoice").Checked = true;
+                C<RadioButton>(f, "sellChoice").Checked = true;
+                Ui.Answer = d => { Pick(d as Form_search_accounts, usdAcc); return true; };
+                Ui.Invoke(f, "searchFromAccount_Click");
+                Ui.Answer = d => { Pick(d as Form_search_accounts, yerAcc); return true; };
+                Ui.Invoke(f, "searchToAccount_Click");
+                Ui.Answer = d => true;
+
+                decimal usdBefore = Ui.Server.Balance(usdAcc), yerBefore = Ui.Server.Balance(yerAcc);
+                Type(f, "tra_amount", "20", "tra_amount_Leave");
+                Assert.Equal("10,700.00", Text(f, "crossAmount"));
+                C<TextBox>(f, "clientMobile").Text = "777123456";
+                C<TextBox>(f, "transNotes").Text = "بيع دولار لحساب العميل";
+                Ui.Invoke(f, "button_Save_Click");
+                Assert.Equal(usdBefore - 20, Ui.Server.Balance(usdAcc));
+                Assert.Equal(yerBefore + 10700, Ui.Server.Balance(yerAcc));
+
+                Ui.Invoke(f, "button_cancle_Click");
+                Assert.Equal(usdBefore, Ui.Server.Balance(usdAcc));
+                Assert.Equal(yerBefore, Ui.Server.Balance(yerAcc));
             }
         }
 
