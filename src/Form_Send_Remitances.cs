@@ -160,7 +160,10 @@ namespace FendaTec
             }
         }
 
-        /// <summary>Locks (read-only, lists and options off) or opens the remittance's entry fields.</summary>
+        /// <summary>
+        /// Locks (read-only, lists and options off) or opens the remittance's entry fields. CLearFeeAmount
+        /// is left as it is: disabled it means "fee cancelled" to getFeeData and FEE_AMOUNT_Leave.
+        /// </summary>
         private void Locked_text(bool Read_Only, bool Enable)
         {
             foreach (TextBox t in new TextBox[] { ORIGINATION_AMOUNT, SENDER_NAME, SENDER_MOBILE, SENDER_ADDRESS, SENDER_DELEGATE, SENDER_ACCOUNT,
@@ -169,13 +172,13 @@ namespace FendaTec
                 t.ReadOnly = Read_Only;
             }
             foreach (Control c in new Control[] { COUNTRY, RegionId, ToAgent, FixingAgent, ORIGINATION_CURRENCY, CHe_FEE_FROM_REMIT_AMOUNT, FEE_CUR_CODE,
-                check_Edit_FEE_AMOUNT, CLearFeeAmount, PURPOSE_ID, button_show_Data_SendCard, button_show_Data_BenCard, view_SENDER_ACC_ID, view_BEN_ACC_ID })
+                check_Edit_FEE_AMOUNT, PURPOSE_ID, button_show_Data_SendCard, button_show_Data_BenCard, view_SENDER_ACC_ID, view_BEN_ACC_ID })
             {
                 c.Enabled = Enable;
             }
         }
 
-        /// <summary>Empties the remittance's fields and the values kept for it (accounts, ID cards, fee flags).</summary>
+        /// <summary>Empties the remittance's fields and the values kept for it (accounts, ID cards, fee flags, a cancelled fee).</summary>
         private void Clear_text()
         {
             foreach (TextBox t in new TextBox[] { REMIT_CODE, REMIT_SEQ, OUTCOM_SEQ, ORIGINATION_AMOUNT, TRANSACTION_AMOUNT, FEE_AMOUNT, Total_AMOUNT,
@@ -194,6 +197,7 @@ namespace FendaTec
             FixingAgent.Checked = false;
             FEE_CHANGED = 0;
             FeeCncl = 0;
+            CLearFeeAmount.Enabled = true;
             s_CLIENT_ACCOUNT = "";
             s_BRA_NAME = "";
             s_CRNT_BAL = 0;
@@ -257,7 +261,6 @@ namespace FendaTec
                 this.Invoke((MethodInvoker)delegate
                 {
                     dGV.DataSource = null;
-                    dGV.Columns.Clear();
                     // A first row with ResCode "0" is the service's "none on that day".
                     if (resultS.Rows.Count == 0 || (resultS.Columns.Contains("ResCode") && resultS.Rows[0]["ResCode"].ToString() == "0"))
                     {
@@ -265,8 +268,16 @@ namespace FendaTec
                         label_RemitCount.Text = "0";
                         return;
                     }
+                    // The designer's columns (Arabic headers, in their order) show these fields and take
+                    // their names, as dGV_CellClick reads the row by field name; the other fields are hidden.
+                    string[] shown = { "OUTCOM_SEQ", "REMIT_CODE", "REMIT_DATE", "ORIGINATION_AMOUNT", "ORIGINATION_CURRENCY", "SENDER_FIRST_NAME", "SENDER_MOBILE",
+                        "BEN_FIRST_NAME", "BEN_MOBILE", "TO_COUNTRY", "BEN_ADDRESS", "DELIVER_STATUS", "STATUS_DESC", "REGION_ID", "Region_Name", "SEND_NOTE", "PURPOSE_ID", "FEE_CUR_CODE", "ResCode" };
+                    for (int i = 0; i < shown.Length; i++)
+                        dGV.Columns[i].Name = dGV.Columns[i].DataPropertyName = shown[i];
                     dt_view = resultS;
                     dGV.DataSource = dt_view;
+                    for (int i = shown.Length; i < dGV.Columns.Count; i++)
+                        dGV.Columns[i].Visible = false;
                     label_RemitCount.Text = Convert.ToString(dt_view.Rows.Count);
                 });
             }

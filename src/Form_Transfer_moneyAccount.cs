@@ -796,7 +796,8 @@ namespace FendaTec
 
         /// <summary>
         /// Finds a remittance by its code, as the payout screen does, and shows it when it is to be
-        /// paid into an account; only a PENDING one with status 1 can be paid, status 9 awaits approval.
+        /// paid into an account (one to be paid in cash is refused with a message; it is paid on صرف حوالة);
+        /// only a PENDING one with status 1 can be paid, status 9 awaits approval.
         /// </summary>
         private void button_Find_Remiting_Click(object sender, EventArgs e)
         {
@@ -836,6 +837,11 @@ namespace FendaTec
                 if (Col(row, "ResCode") == "0")
                 {
                     Classes.CLS_MessagBox.Messag_Data_Resualt_iformatin("info", Col(row, "ResMsg"));
+                    return;
+                }
+                if (Col(row, "DELIVER_VIA_id") != "DEPOSIT")
+                {
+                    Classes.CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "الحوالة رقم " + REMIT_CODE.Text.Trim() + " ليست للصرف إلى حساب، قم بصرفها من شاشة صرف حوالة");
                     return;
                 }
                 if (Col(row, "ResCode") == "2")

@@ -7,8 +7,9 @@ namespace FendaTec
 {
     /// <summary>
     /// Changes a remittance's delivery to payment into an account: the account is picked in the
-    /// remittance's currency (Form_get_accounts), and the change is sent and approved at once as the
-    /// update screen sends an account change (DeskBr_updRemit, SNDR_BEN 4). result tells the caller it took.
+    /// remittance's currency (Form_get_accounts), and the change is sent as the update screen sends an
+    /// account change (DeskBr_updRemit, SNDR_BEN 4): approved at once when the user has the approve right
+    /// (has_appr_prv 1), else saved to await approval. result tells the caller it was approved.
     /// </summary>
     public class Form_update_deliver : Form
     {
@@ -63,6 +64,8 @@ namespace FendaTec
             }
             if (!CLS_MessagBox.Messag_Data_return_Check("info", Text, "تأكيد دفع الحوالة " + REMIT_CODE_ + " إلى حسـاب " + BEN_ACCOUNT.Text.Trim() + " / " + BEN_ACC_NAME.Text.Trim()))
                 return;
+            // The approve right of the update screen's account change (button_Approv3): REMITUPD or CHNGBNACC.
+            int has_appr_prv = Program.REMITUPD_Aprv_Prv == 1 || Program.CHNGBNACC_Aprv_Prv == 1 ? 1 : 0;
             object input = new
             {
                 USER_ID = Program.ID_User.ToString(),
@@ -79,7 +82,7 @@ namespace FendaTec
                 TO_STATE = "",
                 APPR_STATUS = 2,
                 BEN_ACCOUNT = BEN_ACCOUNT.Text.Trim(),
-                has_appr_prv = 1,
+                has_appr_prv = has_appr_prv,
                 MACAddress = Program.MAC_Address,
                 PCName = Program.PCNAME,
                 UseName = " دفع الحوالة إلى حسـاب " + BEN_ACCOUNT.Text.Trim(),
@@ -103,7 +106,7 @@ namespace FendaTec
             CLS_MessagBox.Messag_Data_Resualt_iformatin("info", answer.stMsg);
             if (answer.result.ToString() == "1")
             {
-                result = true;
+                result = has_appr_prv == 1;
                 Close();
             }
         }

@@ -298,6 +298,24 @@ namespace FendaTec.Tests
         }
 
         [Fact]
+        public void AccountPayoutScreen_RefusesACashRemittance_ThatStaysPayableOnThePayoutScreen()
+        {
+            string code = Sent();
+            using (var f = Open<Form_Transfer_moneyAccount>())
+            {
+                Find(f, code);
+                Assert.Contains("ليست للصرف إلى حساب", Ui.Dialogs.Last());
+                Assert.Equal("", Text(f, "BEN_NAME"));
+                Assert.False(C<Button>(f, "button_Save").Enabled);
+            }
+            using (var f = Open<Form_Transfer_money>())
+            {
+                Find(f, code);
+                Assert.True(C<Button>(f, "button_Save").Enabled);
+            }
+        }
+
+        [Fact]
         public void ChangeDeliveryToAnAccount_FromThePayoutScreen()
         {
             string code = Sent();

@@ -160,6 +160,32 @@ namespace FendaTec.Tests
         }
 
         [Fact]
+        public void RemittanceLoadedFromTheSentList_KeepsItsFee_OnLeavingTheAmount_InTheEditAndTheReceipt()
+        {
+            var form = Open();
+            Fill(form, "4", "200000", "فهد علي", "777666777", "سلوى فهد", "733666777");
+            Ui.Invoke(form, "button_Save_Click");
+            var stored = Saved(form);
+            string fee = C<TextBox>(form, "FEE_AMOUNT").Text;
+
+            form = Open();
+            var grid = C<DataGridView>(form, "dGV");
+            Ui.Invoke(form, "button_Update_Click");
+            Assert.True(Ui.WaitFor(() => grid.Rows.Count > 0));
+            int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["REMIT_CODE"].Value.ToString() == (string)stored["REMIT_CODE"]).Index;
+            Ui.Invoke(form, "dGV_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["REMIT_CODE"].Index, row));
+            Ui.Invoke(form, "ORIGINATION_AMOUNT_Leave");
+            Assert.Equal(fee, C<TextBox>(form, "FEE_AMOUNT").Text);
+
+            Ui.Invoke(form, "button_Edit_Click");
+            Ui.Invoke(form, "button_Edit_Click");
+            Assert.Equal(fee, (string)stored["FEE_AMOUNT"]);
+            Assert.Equal("0", (string)stored["FEE_CHANGED"]);
+            Ui.Invoke(form, "button_ِApprov_Click");
+            Assert.Contains("AgentCommission: " + Convert.ToDecimal(fee).ToString("#,##0.00"), Receipt());
+        }
+
+        [Fact]
         public void PendingRemittance_IsEdited_Approved_Printed_OrCancelled()
         {
             var form = Open();
