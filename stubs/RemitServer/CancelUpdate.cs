@@ -68,6 +68,8 @@ namespace RemitServer
         /// <summary>DeskBr_APPROV_REMIT operation 3 on a cancel request waiting for تحقيق.</summary>
         object ApproveCancel(JObject r, string user)
         {
+            if (!MayApprove(user, S(r["REMIT_TYPE"]) == "2" ? "CNCLACCNT" : "REMITCNCL"))
+                return ApproveReply(false, "ليس لديك صلاحية لتحقيق إلغاء الحوالات", r);
             FinishCancel(r, user);
             return ApproveReply(true, "تم تحقيق إلغاء الحوالة رقم " + S(r["REMIT_CODE"]) + " بنجاح", r);
         }
@@ -75,7 +77,8 @@ namespace RemitServer
         /// <summary>
         /// An amendment (SNDR_BEN 1 sender, 2 beneficiary: NAME, MOBILE, NARRATION; 3 region TO_DEST, agent TO_STATE,
         /// paying commission FEE_CHANGED/FEE_AMOUNT; 4 pay to the account BEN_ACCOUNT). has_appr_prv 0 saves it for
-        /// تحقيق, 1 applies it (with what was saved). Only a pending, not paid or cancelled, remittance takes one.
+        /// تحقيق, 1 applies it (with what was saved) when the user holds the approve right, else is refused. Only a
+        /// pending, not paid or cancelled, remittance takes one.
         /// </summary>
         object UpdRemit(JObject req)
         {
@@ -110,13 +113,22 @@ namespace RemitServer
                 r["PENDING_UPDATE"] = ch;
                 return new { result = 1, stMsg = "تم حفظ تعديل الحوالة رقم " + code + " بانتظار التحقيق" };
             }
+            if (!MayApprove(user, UpdateRights(type))) return new { result = 0, stMsg = "ليس لديك صلاحية لتحقيق تعديل الحوالة" };
             ApplyUpdate(r, ch, user);
             return new { result = 1, stMsg = "تم تحقيق تعديل الحوالة رقم " + code + " بنجاح" };
+        }
+
+        /// <summary>The privileges whose approve right approves an amendment of that SNDR_BEN (as the update screen checks them).</summary>
+        static string[] UpdateRights(string type)
+        {
+            return type == "3" ? new[] { "REMITUPD", "REMITUPDREG" } : type == "4" ? new[] { "REMITUPD", "CHNGBNACC" } : new[] { "REMITUPD" };
         }
 
         /// <summary>DeskBr_APPROV_REMIT operation 2 on a remittance with a saved amendment.</summary>
         object ApproveUpdate(JObject r, string user)
         {
+            if (!MayApprove(user, UpdateRights(S(r["PENDING_UPDATE"]["SNDR_BEN"]))))
+                return ApproveReply(false, "ليس لديك صلاحية لتحقيق تعديل الحوالة", r);
             ApplyUpdate(r, (JObject)r["PENDING_UPDATE"], user);
             return ApproveReply(true, "تم تحقيق تعديل الحوالة رقم " + S(r["REMIT_CODE"]) + " بنجاح", r);
         }

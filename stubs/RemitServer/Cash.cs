@@ -463,7 +463,7 @@ namespace RemitServer
         // ---- funds and transfer reports ----
 
         /// <summary>Fund counts of the branch: APPROVE_TYPE status, FROM_DATE..TO_DATE, fund currency (internal code), sub-account
-        /// and counted-amount ranges, INVENTORY_ID (-1 = any).</summary>
+        /// and counted-amount ranges, INVENTORY_ID (-1 = any). SYSTEM_BALANCE is the till's balance from its movements up to the count's date.</summary>
         object GetMyFundInventory(JObject req)
         {
             string bra = ValAny(req, 1, "BranchID"), flag = ValAny(req, 2, "APPROVE_TYPE"), inv = ValAny(req, 11, "INVENTORY_ID");
@@ -480,7 +480,7 @@ namespace RemitServer
             {
                 var acc = Account((string)f["AccNo"]);
                 string cur = (string)acc["CurrencyCode"];
-                decimal current = (decimal)f["CurrentBalance"], system = (decimal)f["SystemBalance"];
+                decimal current = (decimal)f["CurrentBalance"], system = Balance((string)f["AccNo"], ParseDay((string)f["TRA_DATE"]));
                 return new JObject
                 {
                     ["B_TRA_ID"] = f["B_TRA_ID"], ["TRA_TIME"] = f["TRA_TIME"], ["TRA_DATE"] = f["TRA_DATE"], ["FUND_DESC"] = acc["AccName"],

@@ -135,9 +135,7 @@ namespace RemitServer
             if (!deposit && (idType == "" || idNo == "")) { msg = "قم بإدخال نوع ورقم هوية المستلم"; return null; }
             if (deposit && Account(S(r["BEN_ACCOUNT"])) == null) { msg = "حساب المستفيد " + S(r["BEN_ACCOUNT"]) + " غير صحيح"; return null; }
 
-            var b = Branch(branch);
             string nationality = ValAny(req, -1, "BEN_NATIONALITY", "Nationality");
-            if (nationality == "" && b != null) nationality = CountryOfRegion(S(b["Region"]));
             r["PAY_BRANCH"] = branch;
             r["PAY_USER"] = user;
             r["PAY_DATE"] = Now("yyyy/MM/dd");
@@ -182,6 +180,8 @@ namespace RemitServer
         /// <summary>DeskBr_APPROV_REMIT operation 2 on a payout waiting for تحقيق.</summary>
         object ApprovePayout(JObject r, string user)
         {
+            if (!MayApprove(user, DeliverVia(r) == "DEPOSIT" ? new[] { "PAIDFRACC" } : new[] { "REMITRECIV", "REMITRECIVAPRV" }))
+                return ApproveReply(false, "ليس لديك صلاحية لتحقيق صرف الحوالة", r);
             FinishPayout(r, user);
             return ApproveReply(true, "تم تحقيق صرف الحوالة رقم " + S(r["REMIT_CODE"]) + " بنجاح", r);
         }

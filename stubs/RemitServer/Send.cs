@@ -7,7 +7,7 @@
 //   PENDING/9  paid, payout waiting for تحقيق  PENDING/2  cancel requested, waiting for تحقيق
 //   paid/1     paid                            CANCEL/1   cancelled
 // An operation completes at once when the acting user holds the approve right (AprvPrv) of its privilege;
-// otherwise it waits for تحقيق. A send to a region marked SendApprove "1" always waits.
+// otherwise it waits for تحقيق, which only a user with that right gives. A send to a region marked SendApprove "1" always waits.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -465,7 +465,8 @@ namespace RemitServer
         /// <summary>
         /// DeskBr_APPROV_REMIT, values by position: branch, user, code, operation, sub-value. Operation 1 approves a
         /// send; 2 approves a payout waiting for تحقيق, else a saved update; 3 approves a cancel request; 4 cancels a
-        /// send not yet approved; 5 rolls back a payout or cancel request waiting for تحقيق.
+        /// send not yet approved; 5 rolls back a payout or cancel request waiting for تحقيق. Operations 1 to 4 are
+        /// refused (status 0) to a user without the approve right of the operation.
         /// </summary>
         object ApproveRemit(JObject req)
         {
@@ -477,6 +478,7 @@ namespace RemitServer
             {
                 case "1":
                     if (ds != "PENDING" || st != "0") return ApproveReply(false, "لا يمكن تحقيق الحوالة لأنها " + StatusDesc(r), r);
+                    if (!MayApprove(user, S(r["REMIT_TYPE"]) == "2" ? "FTACCOUNT" : "REMITCASH")) return ApproveReply(false, "ليس لديك صلاحية لتحقيق الحوالة", r);
                     Approve(r, user);
                     return ApproveReply(true, "تم تحقيق الحوالة رقم " + S(r["REMIT_CODE"]) + " بنجاح", r);
                 case "2":
@@ -488,6 +490,7 @@ namespace RemitServer
                     return ApproveCancel(r, user);
                 case "4":
                     if (ds != "PENDING" || st != "0") return ApproveReply(false, "لا يمكن إلغاء الحوالة لأنها " + StatusDesc(r), r);
+                    if (!MayApprove(user, S(r["REMIT_TYPE"]) == "2" ? "CNCLACCNT" : "REMITCNCL")) return ApproveReply(false, "ليس لديك صلاحية لإلغاء الحوالة", r);
                     r["DELIVER_STATUS"] = "CANCEL";
                     r["STATUS"] = "1";
                     r["CANCEL_BRANCH"] = branch;

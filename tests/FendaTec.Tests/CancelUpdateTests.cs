@@ -139,6 +139,26 @@ namespace FendaTec.Tests
         }
 
         [Fact]
+        public void Update_SavedByTheClerk_IsRefusedToHisApproval_AndWaitsForTheAdmin()
+        {
+            string code = Sent();
+            using (var f = OpenUpdate("clerk"))
+            {
+                Find(f, code);
+                C<TextBox>(f, "NEW_BEN_NAME").Text = "خالد محمد الصنعاني";
+                Ui.Invoke(f, "button_Save1_Click");
+                Ui.Invoke(f, "button_Approv1_Click");
+                Assert.Contains("ليس لديك صلاحية لتحقيق تعديل الحوالة", Ui.Dialogs.Last());
+                Assert.Equal("خالد محمد", (string)Remit(code)["BEN_NAME"]);
+
+                LoginTests.LogIn("admin");
+                Ui.Invoke(f, "button_Approv1_Click");
+                Assert.Equal("خالد محمد الصنعاني", (string)Remit(code)["BEN_NAME"]);
+                Printed();
+            }
+        }
+
+        [Fact]
         public void Update_RegionAndAgent_FetchesTheFeeAgain_ThenPaysIntoAnAccount()
         {
             string code = Sent();

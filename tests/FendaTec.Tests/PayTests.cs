@@ -188,6 +188,7 @@ namespace FendaTec.Tests
 
                 Find(f, code);
                 Ui.Invoke(f, "button_Save_Click");
+                LoginTests.LogIn("admin");
                 Find(f, code);
                 Assert.True(C<Button>(f, "button_ِApplay").Enabled);
                 Ui.Invoke(f, "button_ِApplay_Click");
@@ -280,6 +281,7 @@ namespace FendaTec.Tests
                 Ui.Invoke(f, "button_Save_Click");
                 Assert.Equal("9", (string)Remit(code)["STATUS"]);
 
+                LoginTests.LogIn("admin");
                 Ui.Invoke(f, "button_ِApplay_Click");
                 Assert.Equal("paid", (string)Remit(code)["DELIVER_STATUS"]);
                 double after = Ui.Server.Table("movements").OfType<JObject>().Where(m => (string)m["AccNo"] == Account).Sum(m => (double)m["Credit"]);
