@@ -618,24 +618,21 @@ namespace FendaTec
 
         private void Form_Transfer_money_Load(object sender, EventArgs e)
         {
-            Srvc.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_Srvc, "CODE");
-            Srvc.DisplayMember = "DESC_ARAB";
-            Srvc.ValueMember = "CODE";
-            BEN_ID_TYPE.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_ListIDS_DESC_ARAB1, "CODE");
-            BEN_ID_TYPE.DisplayMember = "DESC_ARAB";
-            BEN_ID_TYPE.ValueMember = "CODE";
-            BEN_NATIONALITY.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_BEN_NATIONALITY ?? Program.DataTable_CountryCode, "CountryID");
-            BEN_NATIONALITY.DisplayMember = "CountryName";
-            BEN_NATIONALITY.ValueMember = "CountryID";
-            PURPOSE_ID.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_PURPOSE_ID, "PurPose_id");
-            PURPOSE_ID.DisplayMember = "PurPose_AR_name";
-            PURPOSE_ID.ValueMember = "PurPose_id";
-            RECEIPT_CURR_ID.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_Currency, "CurrencyCode");
-            RECEIPT_CURR_ID.DisplayMember = "CurrencyArDesc";
-            RECEIPT_CURR_ID.ValueMember = "CurrencyCode";
-            foreach (ComboBox c in new[] { BEN_ID_TYPE, BEN_NATIONALITY, PURPOSE_ID, RECEIPT_CURR_ID })
-                c.SelectedIndex = -1;
+            Fill(Srvc, Program.DataTable_Srvc, "CODE", "DESC_ARAB");
+            Fill(BEN_ID_TYPE, Program.DataTable_ListIDS_DESC_ARAB1, "CODE", "DESC_ARAB");
+            Fill(BEN_NATIONALITY, Program.DataTable_BEN_NATIONALITY ?? Program.DataTable_CountryCode, "CountryID", "CountryName");
+            Fill(PURPOSE_ID, Program.DataTable_PURPOSE_ID, "PurPose_id", "PurPose_AR_name");
+            Fill(RECEIPT_CURR_ID, Program.DataTable_Currency, "CurrencyCode", "CurrencyArDesc");
             Srvc.SelectedValue = 1;
+        }
+
+        /// <summary>Binds a look-up list to a combo box through Keyed, with nothing selected.</summary>
+        internal static void Fill(ComboBox box, System.Data.DataTable source, string value, string text)
+        {
+            box.DataSource = Form_Send_Remitances.Keyed(source, value);
+            box.DisplayMember = text;
+            box.ValueMember = value;
+            box.SelectedIndex = -1;
         }
 
         /// <summary>

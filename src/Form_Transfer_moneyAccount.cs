@@ -746,20 +746,10 @@ namespace FendaTec
 
         private void Form_Transfer_moneyAccount_Load(object sender, EventArgs e)
         {
-            Srvc.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_Srvc, "CODE");
-            Srvc.DisplayMember = "DESC_ARAB";
-            Srvc.ValueMember = "CODE";
-            BEN_ID_TYPE.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_ListIDS_DESC_ARAB1, "CODE");
-            BEN_ID_TYPE.DisplayMember = "DESC_ARAB";
-            BEN_ID_TYPE.ValueMember = "CODE";
-            BEN_NATIONALITY.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_BEN_NATIONALITY ?? Program.DataTable_CountryCode, "CountryID");
-            BEN_NATIONALITY.DisplayMember = "CountryName";
-            BEN_NATIONALITY.ValueMember = "CountryID";
-            RECEIPT_CURR_ID.DataSource = Form_Send_Remitances.Keyed(Program.DataTable_Currency, "CurrencyCode");
-            RECEIPT_CURR_ID.DisplayMember = "CurrencyArDesc";
-            RECEIPT_CURR_ID.ValueMember = "CurrencyCode";
-            foreach (ComboBox c in new[] { BEN_ID_TYPE, BEN_NATIONALITY, RECEIPT_CURR_ID })
-                c.SelectedIndex = -1;
+            Form_Transfer_money.Fill(Srvc, Program.DataTable_Srvc, "CODE", "DESC_ARAB");
+            Form_Transfer_money.Fill(BEN_ID_TYPE, Program.DataTable_ListIDS_DESC_ARAB1, "CODE", "DESC_ARAB");
+            Form_Transfer_money.Fill(BEN_NATIONALITY, Program.DataTable_BEN_NATIONALITY ?? Program.DataTable_CountryCode, "CountryID", "CountryName");
+            Form_Transfer_money.Fill(RECEIPT_CURR_ID, Program.DataTable_Currency, "CurrencyCode", "CurrencyArDesc");
             Srvc.SelectedValue = 1;
         }
 
