@@ -17,10 +17,13 @@ namespace FendaTec
         {
             try
             {
-                // The rate box is reset to s_rate before the two leave handlers run, so they
-                // recalculate from that rate and not from the one typed for the other side. Any
-                // exception is swallowed, so switching sides never shows an error.
-                this.exchRate.Text = this.s_rate.ToString();
+                // The rate box is reset to the chosen side's rate before the two leave handlers run,
+                // so they recalculate from that rate and not from the one typed for the other side.
+                // Any exception is swallowed, so switching sides never shows an error.
+                if (this.BuyChoice.Checked)
+                    this.exchRate.Text = this.b_rate.ToString();
+                else
+                    this.exchRate.Text = this.s_rate.ToString();
                 this.tra_amount_Leave(sender, e);
                 this.exchRate_Leave(sender, e);
             }
@@ -33,7 +36,7 @@ namespace FendaTec
         {
             try
             {
-                if ((this.fromCurrList.SelectedValue == this.toCurrList.SelectedValue))
+                if (Convert.ToString(this.fromCurrList.SelectedValue) == Convert.ToString(this.toCurrList.SelectedValue))
                 {
                     MessageBox.Show("لايمكن البيع والشراء لنفس العملة");
                     return;
@@ -736,7 +739,7 @@ namespace FendaTec
                 button_resave.Text = "حفظ التعديل";
                 if (button_resave.Text == "حفظ التعديل")
                 {
-                    if ((this.fromCurrList.SelectedValue == this.toCurrList.SelectedValue))
+                    if (Convert.ToString(this.fromCurrList.SelectedValue) == Convert.ToString(this.toCurrList.SelectedValue))
                     {
                         MessageBox.Show("لايمكن البيع والشراء لنفس العملة");
                         return;
