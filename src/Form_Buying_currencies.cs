@@ -254,8 +254,8 @@ button_Update.Visible = true;
 }
 else
 {
-button_Reports.Visible = true;
-button_Update.Visible = true;
+button_Reports.Visible = false;
+button_Update.Visible = false;
 }
 
 if (Program.SELLB_CURRACC_UpdPrv == 1 || Program.SELLB_CURR_UpdPrv == 1)
@@ -264,7 +264,7 @@ button_resave.Visible = true;
 }
 else
 {
-button_resave.Visible = true;
+button_resave.Visible = false;
 }
 
 dataGridView_Curnce.RowCount = 10;
@@ -1181,7 +1181,7 @@ private void crossAmount_KeyPress(object sender, KeyPressEventArgs e)
             try
             {
 
-                e.Handled = new E_Functhion().E_SendKeys(exchRate.Text.Trim(), e);
+                e.Handled = new E_Functhion().E_SendKeys(crossAmount.Text.Trim(), e);
 
 }
 catch (Exception ero)
@@ -1195,8 +1195,11 @@ private void BuyChoice_CheckedChanged(object sender, EventArgs e)
 {
 try
             {
-// Switching to buy loads the buy rate and recomputes both amounts against the buy band.
-exchRate.Text = b_rate.ToString();
+// Switching side loads the rate of the chosen side and recomputes both amounts against its band.
+if (sellChoice.Checked)
+    exchRate.Text = s_rate.ToString();
+else
+    exchRate.Text = b_rate.ToString();
         tra_amount_Leave(sender, e);
         exchRate_Leave(sender, e);
     }
