@@ -30,7 +30,7 @@ namespace FendaTec
         public string currCode1 = "ريال يمني";
         /// <summary>
         /// Operation type code sent to the service. OperationType_SelectedIndexChanged sets 4 for
-        /// index 0 and 3 for any other index. It stays 0 until that event has fired.
+        /// the deposit item and 3 for any other item. It stays 0 until that event has fired.
         /// </summary>
         int opr_type = 0;
 
@@ -45,7 +45,7 @@ namespace FendaTec
         /// </summary>
         public bool showBalancePriv = false;
         /// <summary>
-        /// Signature gate for saving. Index 0 passes without it. Any other index needs a signature
+        /// Signature gate for saving. A deposit passes without it. Any other operation needs a signature
         /// match first, and a new pick of the second account clears this flag again.
         /// </summary>
         public bool signTrue = false;
@@ -73,13 +73,13 @@ namespace FendaTec
                 }
 
                 // Approve and Cancel are hidden only when all four checked flags are zero.
-                if (Program.SANAD_KABTH_Aprv_Prv == 0 && Program.interBranch_Sarf_Aprv_Prv == 0 && Program.SANAD_KABTH_Aprv_Prv == 0 && Program.interBranch_Kabth_Aprv_Prv == 0)
+                if (Program.SANAD_SARF_Aprv_Prv == 0 && Program.interBranch_Sarf_Aprv_Prv == 0 && Program.SANAD_KABTH_Aprv_Prv == 0 && Program.interBranch_Kabth_Aprv_Prv == 0)
                 {
                     button_approve.Visible = false;
                     button_cancle.Visible = false;
                 }
 
-                if (Program.SANAD_KABTH_Upd_Prv == 0 && Program.interBranch_Sarf_Upd_Prv == 0 && Program.SANAD_KABTH_Upd_Prv == 0 && Program.interBranch_Kabth_Upd_Prv == 0)
+                if (Program.SANAD_SARF_Upd_Prv == 0 && Program.interBranch_Sarf_Upd_Prv == 0 && Program.SANAD_KABTH_Upd_Prv == 0 && Program.interBranch_Kabth_Upd_Prv == 0)
                 {
                     button_resave.Visible = false;
                 }
@@ -96,13 +96,11 @@ namespace FendaTec
                     button_Print.Visible = false;
                 }
 
-                // The deposit item goes to index 0 and the withdrawal item follows it. Code in
-                // this form reads index 0 as deposit, so any other order would swap the operation
-                // types.
-                if (Program.SANAD_SARF == 1 || Program.interBranch_Kabth == 1) { OperationType.Items.Insert(0, "ايداع نقدي"); }
+                // The deposit item goes to index 0 and the withdrawal item follows it.
+                if (Program.SANAD_KABTH == 1 || Program.interBranch_Kabth == 1) { OperationType.Items.Insert(0, "ايداع نقدي"); }
                 // If the deposit item was not added, the withdrawal item takes index 0. The
-                // handlers then treat it as a deposit.
-                if (Program.SANAD_KABTH == 1 || Program.interBranch_Sarf == 1) { if (OperationType.Items.Count > 0) { OperationType.Items.Insert(1, "سحب نقدي"); } else { OperationType.Items.Insert(0, "سحب نقدي"); } }
+                // handlers then treat it as a withdrawal.
+                if (Program.SANAD_SARF == 1 || Program.interBranch_Sarf == 1) { if (OperationType.Items.Count > 0) { OperationType.Items.Insert(1, "سحب نقدي"); } else { OperationType.Items.Insert(0, "سحب نقدي"); } }
 
                 ShowGridView.RowTemplate.Height = 35;
 
@@ -388,7 +386,7 @@ namespace FendaTec
         }
 
         /// <summary>
-        /// Index 0 is a deposit, with type 4 and no signature. Any other index is a withdrawal,
+        /// The deposit item gives type 4 and no signature. Any other item is a withdrawal,
         /// with type 3 and a signature required. The labels are swapped, so the till account reads
         /// as the source of a deposit and as the destination of a withdrawal.
         /// </summary>
@@ -396,7 +394,7 @@ namespace FendaTec
         {
             try
             {
-                if (OperationType.SelectedIndex == 0)
+                if (OperationType.SelectedItem != null && OperationType.SelectedItem.ToString() == "ايداع نقدي")
                 {
                     opr_type = 4;
                     if (Program.interBranch_Kabth == 1) { interBranchPriv = true; } else { interBranchPriv = false; }
@@ -502,8 +500,8 @@ namespace FendaTec
                     }
                     else { clientMobile.BackColor = Color.White; notes2.Text = ""; }
 
-                    // Withdrawals need signTrue. Deposits at index 0 pass without it.
-                    if (signTrue == true || OperationType.SelectedIndex == 0)
+                    // Withdrawals need signTrue. Deposits pass without it.
+                    if (signTrue == true || opr_type == 4)
                     {
                         string str = "هل تريد بالتأكيد حفظ العملية؟";
                         MessageConfirmForm MSG = new MessageConfirmForm(); MSG.MessageText.Text = str; MSG.ShowDialog();
@@ -884,11 +882,11 @@ namespace FendaTec
                 catch { };
                 
 
-                // Types 3 and 31 are withdrawals, so the combo is set to index 1. That fires
+                // Types 3 and 31 are withdrawals, so the combo is set to the withdrawal item. That fires
                 // SelectedIndexChanged, which sets opr_type and clears signTrue.
                 if (ShowGridView.CurrentRow.Cells["TRA_TYPE_ID"].Value.ToString() == "3" || ShowGridView.CurrentRow.Cells["TRA_TYPE_ID"].Value.ToString() == "31")
-                { OperationType.SelectedIndex = 1; }
-                else { OperationType.SelectedIndex = 0; }
+                { OperationType.SelectedItem = "سحب نقدي"; }
+                else { OperationType.SelectedItem = "ايداع نقدي"; }
 
                 status.Text = ShowGridView.CurrentRow.Cells["FLAG"].Value.ToString();
 
@@ -1012,7 +1010,7 @@ namespace FendaTec
 
                             // After a loaded withdrawal, signTrue is false and SignMatching is
                             // disabled, so only a deposit passes here.
-                            if (signTrue == true || OperationType.SelectedIndex == 0)
+                            if (signTrue == true || opr_type == 4)
                             {
                                 string str = "هل تريد بالتأكيد حفظ التعديلات؟";
                                 MessageConfirmForm MSG = new MessageConfirmForm(); MSG.MessageText.Text = str; MSG.ShowDialog();

@@ -173,6 +173,16 @@ namespace FendaTec.Tests
                 Select(C<DataGridView>(f, "ShowGridView"), "TRA_ID", (string)op["TRA_ID"]);
                 Assert.Contains("showSign: YES", Print(f, "button_Print_Click_1"));
             }
+
+            // A user who may only pay out is offered the withdrawal alone, and it still needs the signature.
+            LoginTests.LogIn();
+            Program.SANAD_KABTH = Program.interBranch_Kabth = 0;
+            using (var f = new Form_CashInOut())
+            {
+                f.Show();
+                Assert.Equal(new[] { "سحب نقدي" }, C<ComboBox>(f, "OperationType").Items.Cast<string>());
+                Assert.True(C<Control>(f, "SignMatching").Visible);
+            }
         }
 
         [Fact]
