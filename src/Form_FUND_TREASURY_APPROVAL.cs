@@ -35,9 +35,9 @@ namespace FendaTec
             // Clear the grid before the request so rows from an earlier search don't stay visible
             // when this search returns nothing.
             ShowGridView.DataSource = emptyRows;
-            // The "/" in a custom format is the culture's date separator, so some cultures produce
-            // a dash form. The Replace on the next line forces slashes either way.
-            string d = fromDate.Value.ToString("yyyy/MM/dd");
+            // The "/" in a custom format is the culture's date separator, so the invariant culture
+            // is used to keep slashes and the Gregorian calendar whatever the machine culture is.
+            string d = fromDate.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
             d = d.Replace("-", "/");
 
             // The chosen date travels in the branch_id field, and app_flag goes out as
