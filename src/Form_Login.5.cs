@@ -162,9 +162,8 @@ namespace FendaTec
         }
 
         /// <summary>
-        /// The local rows in Dt are not assigned to DataTable_SENDER_NATIONALITY. When the table
-        /// has rows, the message box shows the count of whatever that field already holds, and
-        /// throws if it is still null. The service result fetched in the else branch is not cached
+        /// The local rows in Dt are assigned to DataTable_SENDER_NATIONALITY when the table has
+        /// rows. The service result fetched in the else branch is not cached
         /// locally.
         /// </summary>
         public void SENDER_NATIONALITY()
@@ -174,7 +173,7 @@ namespace FendaTec
                 DataTable Dt = DCL.SelectData("select CountryID, CountryName from Country  ");
                 if (Dt.Rows.Count > 0)
                 {
-                    MessageBox.Show(Program.DataTable_SENDER_NATIONALITY.Rows.Count.ToString());
+                    Program.DataTable_SENDER_NATIONALITY = Dt;
                 }
                 else
                 {
