@@ -693,11 +693,13 @@ namespace FendaTec
                 Random num_Rand = new Random();
                 int num;
                 num = num_Rand.Next(10000, 100000000);
-                string kkkkk = txtusername.Text + Convert.ToString(num);
+                string userText = (string)this.Invoke(new Func<string>(() => txtusername.Text));
+                string passText = (string)this.Invoke(new Func<string>(() => txtPass.Text));
+                string kkkkk = userText + Convert.ToString(num);
                 object objP = new
                 {
-                    login_user = txtusername.Text,
-                    login_pass = txtPass.Text,
+                    login_user = userText,
+                    login_pass = passText,
                     infopc = info_pc,
                     branchesvalue = Program.Branches_ID,
                     key = kkkkk,
@@ -711,8 +713,7 @@ namespace FendaTec
             }
             catch { }
 
-            // "[]" is what the caller gets on any failure, including when the form controls are
-            // read from this non-UI thread. Return_string_Login has to treat it as an empty
+            // "[]" is what the caller gets on any failure. Return_string_Login has to treat it as an empty
             // result.
             return "[]";
 
