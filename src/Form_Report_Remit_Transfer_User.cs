@@ -704,13 +704,13 @@ namespace FendaTec
         {
             try
             {
-                // The match is exact and case-sensitive on "paid", so any other status leaves the
-                // image bytes as they are.
+                // The match is exact and case-sensitive on "paid", so any other status loads no
+                // images.
+                byteImage1 = null; byteImage2 = null;
                 if (Deliver_Status.Trim() == "paid")
                 {
-                    // Nothing clears byteImage1 or byteImage2, not even Clear_text. Once an image
-                    // is loaded, it stays loaded for the life of this form and is reused for every
-                    // later paid notice.
+                    // byteImage1 and byteImage2 are cleared at the start of each call, so every
+                    // paid notice loads the images of its own beneficiary.
                     if (byteImage1 == null)
                     {
                         if (System.IO.File.Exists(Environment.CurrentDirectory + "\\IMAGE_CARD\\" + BEN_ID_NUMBER.Trim() + "_1.jpg"))
