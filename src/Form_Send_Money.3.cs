@@ -295,6 +295,8 @@ namespace FendaTec
         }
         private void get_EXCH_Fee()
         {
+            try
+            {
             Random rnd = new Random();
             int randNum = rnd.Next(10000, 100000000);
 
@@ -330,6 +332,11 @@ namespace FendaTec
                     // fields on that thread.
                     FeeAmount_R_EXCH = Convert.ToDouble(Country.Table[0].FeeAmount);
                 }));
+            }
+            }
+            catch
+            {
+
             }
         }
 
@@ -547,7 +554,7 @@ namespace FendaTec
             try
             {
                 // A rate lookup is started only for two different, non-empty currencies.
-                if (DESTINATION_CURRENCY.Text.Trim() != string.Empty && DESTINATION_CURRENCY.Text.Trim() != ORIGINATION_CURRENCY.Text.Trim() && ORIGINATION_AMOUNT.Text.Trim() != "" && TRANSACTION_AMOUNT.Text.Trim() != "")
+                if (DESTINATION_CURRENCY.Text.Trim() != string.Empty && DESTINATION_CURRENCY.Text.Trim() != ORIGINATION_CURRENCY.Text.Trim() && (ORIGINATION_AMOUNT.Text.Trim() != "") != (TRANSACTION_AMOUNT.Text.Trim() != ""))
                 {
                     new System.Threading.Thread(delegate () { getExchRateValues(); }) { IsBackground = true }.Start();
                 }
@@ -652,7 +659,14 @@ namespace FendaTec
             }
             else
             {
-                label_TRANSACTION_AMOUNT.Text = Program.CONV_CHAR(double.Parse(TRANSACTION_AMOUNT.Text.Trim()).ToString(), DESTINATION_CURRENCY.Text.Trim(), DESTINATION_CURRENCY.Text.Trim());
+                try
+                {
+                    label_TRANSACTION_AMOUNT.Text = Program.CONV_CHAR(double.Parse(TRANSACTION_AMOUNT.Text.Trim()).ToString(), DESTINATION_CURRENCY.Text.Trim(), DESTINATION_CURRENCY.Text.Trim());
+                }
+                catch
+                {
+
+                }
             }
             // DESTINATION_CURRENCY_Leave is called explicitly so fee, amount label and total are
             // recomputed even if focus never enters the currency combo. It clears tab itself when
@@ -986,6 +1000,11 @@ namespace FendaTec
                 {
                     CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "قم بإدخال أسم المستلم");
                     BEN_NAME.Focus();
+                }
+                else if (TRANSACTION_AMOUNT.Text.Trim() == string.Empty)
+                {
+                    CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "قم بإدخال مبلغ الحوالة");
+                    TRANSACTION_AMOUNT.Focus();
                 }
                 else
                 {
