@@ -74,8 +74,9 @@ namespace FendaTec
                             x = " مبلغ العمولة أكبر من الحد المسموح به يجب أن يكون مابين " + MinAmount_R + " و " + MaxAmount_R + " " + Program.S_Curr_Name(FeeCurr_R.ToString()) + "";
                             CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", x);
                             FEE_AMOUNT.Text = FeeAmount_R.ToString();
-                            // Each rejected entry returns straight away, so the total recomputed
-                            // at the end of the handler is skipped.
+                            // Each rejected entry recomputes the total before returning, since the
+                            // return skips the total at the end of the handler.
+                            Sum_Total_AMOUNT();
                             return;
                         }
                         else
@@ -84,6 +85,7 @@ namespace FendaTec
                                 x = " مبلغ العمولة أصغر من الحد المسموح به يجب أن يكون مابين " + MinAmount_R + " و " + MaxAmount_R + " " + Program.S_Curr_Name(FeeCurr_R.ToString()) + "";
                                 CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", x);
                                 FEE_AMOUNT.Text = FeeAmount_R.ToString();
+                                Sum_Total_AMOUNT();
                                 return;
                             }
                     }
@@ -96,6 +98,7 @@ namespace FendaTec
                                 x = " مبلغ العمولة أكبر من الحد المسموح به يجب أن يكون مابين " + MinAmount_R_EXCH + " و " + MaxAmount_R_EXCH + " " + Program.S_Curr_Name(FeeCurr_R_EXCH.ToString()) + "";
                                 CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", x);
                                 FEE_AMOUNT.Text = FeeAmount_R_EXCH.ToString();
+                                Sum_Total_AMOUNT();
                                 return;
                             }
                             else
@@ -104,6 +107,7 @@ namespace FendaTec
                                     x = " مبلغ العمولة أصغر من الحد المسموح به يجب أن يكون مابين " + MinAmount_R_EXCH + " و " + MaxAmount_R_EXCH + " " + Program.S_Curr_Name(FeeCurr_R_EXCH.ToString()) + "";
                                     CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", x); 
                                     FEE_AMOUNT.Text = FeeAmount_R_EXCH.ToString();
+                                    Sum_Total_AMOUNT();
                                     return;
                                 }
                                 else
@@ -144,7 +148,7 @@ namespace FendaTec
         private void button_ِApprov_Click(object sender, EventArgs e)
         {
             // Permission checks run in order. With neither privilege nothing proceeds, an account
-            // radio needs FTACCOUNT, and the last check tests only radioButton_account, so every
+            // radio needs FTACCOUNT, and the last check exempts both account radios, so every
             // other choice needs REMITCASH.
             if (Program.REMITCASH_Aprv_Prv == 0 && Program.FTACCOUNT_Aprv_Prv == 0)
             {
@@ -158,7 +162,7 @@ namespace FendaTec
                 CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "ليس لديك صلاحية التحقيق الى حساب");
                 return;
             }
-            if (Program.REMITCASH_Aprv_Prv == 0 && (radioButton_account.Checked == false))
+            if (Program.REMITCASH_Aprv_Prv == 0 && (radioButton_account.Checked == false && radioButton_pop_account.Checked == false))
             {
 
                 CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "ليس لديك صلاحية لتحقيق الحوالة");

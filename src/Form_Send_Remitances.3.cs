@@ -41,12 +41,14 @@ namespace FendaTec
                     {
                         CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed",  " مبلغ العمولة أكبر من الحد المسموح به يجب أن يكون مابين " + MinAmount_R + " و " + MaxAmount_R + " العملة " + Program.S_Curr_Name(FEE_CUR_CODE.SelectedValue.ToString()));
                         FEE_AMOUNT.Text = FeeAmount_R.ToString();
+                        Sum_Total_AMOUNT();
                         return;
                     }
                     else if (Convert.ToDouble(FEE_AMOUNT.Text.Trim()) < MinAmount_R)
                     {
                         CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", " مبلغ العمولة أصغر من الحد المسموح به يجب أن يكون مابين " + MinAmount_R + " و " + MaxAmount_R + " العملة " + Program.S_Curr_Name(FEE_CUR_CODE.SelectedValue.ToString()));
                         FEE_AMOUNT.Text = FeeAmount_R.ToString();
+                        Sum_Total_AMOUNT();
                         return;
                     }
                 }
@@ -64,7 +66,7 @@ namespace FendaTec
 
             }
             // Reached when the checks pass or when one of them throws, for example on non-numeric
-            // fee text. The early returns above skip it.
+            // fee text. The early returns above recompute the total themselves.
             Sum_Total_AMOUNT();
         }
 
@@ -85,7 +87,7 @@ namespace FendaTec
                 CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "ليس لديك صلاحية التحقيق الى حساب");
 
             }
-            else if (Program.REMITCASH_Aprv_Prv == 0 && radioButton_account.Checked == true == false)
+            else if (Program.REMITCASH_Aprv_Prv == 0 && radioButton_account.Checked == false && radioButton_pop_account.Checked == false)
             {
                 CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "ليس لديك صلاحية لتحقيق الحوالة");
 
