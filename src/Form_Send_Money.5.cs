@@ -381,7 +381,7 @@ namespace FendaTec
            
             // Unlike the sender lookup, no ISNULL is applied here. A NULL column reads as an empty
             // string, so the blank checks below keep the values already held.
-            DataTable resultS = Program.execute_SQL.GetData("select SENDER_ID,BEN_FIRST_NAME,BEN_ADDRESS,BEN_MOBILE ,BEN_ID_TYPE ,BEN_ID_NUMBER ,BEN_ISSUE_PLACE ,BEN_EXP_DATE ,BEN_NATIONALITY from tbl_data_Beneficiary_hist where BEN_ID_NUMBER = '" + Sql_Quote(BEN_NO.Text.Trim()) + "' and BEN_ID_TYPE= '" + Sql_Quote(BEN_ID_TYPE) + "' and BEN_ID_NUMBER <>'' and BEN_ID_TYPE <> '' ");
+            DataTable resultS = Program.execute_SQL.GetData("select SENDER_ID,BEN_FIRST_NAME,BEN_ADDRESS,BEN_MOBILE ,BEN_ID_TYPE ,BEN_ID_NUMBER ,BEN_ISSUE_PLACE ,BEN_ISSUE_DATE ,BEN_EXP_DATE ,BEN_NATIONALITY from tbl_data_Beneficiary_hist where BEN_ID_NUMBER = '" + Sql_Quote(BEN_NO.Text.Trim()) + "' and BEN_ID_TYPE= '" + Sql_Quote(BEN_ID_TYPE) + "' and BEN_ID_NUMBER <>'' and BEN_ID_TYPE <> '' ");
             
             if (resultS.Rows.Count > 0)
             {
@@ -443,9 +443,9 @@ namespace FendaTec
                     try
                     {
                         
-                            if (resultS.Rows[0]["BEN_ISSUE_PLACE"].ToString().Trim() != "")
+                            if (resultS.Rows[0]["BEN_ISSUE_DATE"].ToString().Trim() != "")
                             {
-                                BEN_RECID_ISSUE_DATE = resultS.Rows[0]["BEN_ISSUE_PLACE"].ToString();
+                                BEN_RECID_ISSUE_DATE = resultS.Rows[0]["BEN_ISSUE_DATE"].ToString();
                             }
                         
                     }
@@ -814,7 +814,7 @@ namespace FendaTec
                 // and any other value leaves it. An empty table throws into the catch.
                 if (SU.Rows[0]["oper_math"].ToString() == "0")
                 {
-                    TRANSACTION_AMOUNT.Text = Convert.ToString(Convert.ToDouble(SU.Rows[0]["s_rate"].ToString()) / Convert.ToDouble(ORIGINATION_AMOUNT.Text));
+                    TRANSACTION_AMOUNT.Text = Convert.ToString(Convert.ToDouble(ORIGINATION_AMOUNT.Text) / Convert.ToDouble(SU.Rows[0]["s_rate"].ToString()));
                 }
                 else if (SU.Rows[0]["oper_math"].ToString() == "1")
                 {
