@@ -772,12 +772,19 @@ namespace FendaTec
             }
         }
 
+        private bool firstActivationDone = false;
+
         private void Form_Send_Remitances_Activated(object sender, EventArgs e)
         {
             try
             {
-                // This runs on every activation, including a return from another window, so
-                // button_New_Click is called each time the form regains focus.
+                // Activation also follows a return from another window, so button_New_Click is
+                // called only on the first activation of the form.
+                if (firstActivationDone)
+                {
+                    return;
+                }
+                firstActivationDone = true;
                 ORIGINATION_AMOUNT.Focus();
                 button_New_Click(sender, e);
             }
