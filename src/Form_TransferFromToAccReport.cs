@@ -483,9 +483,9 @@ namespace FendaTec
                 reportView.reportViewer1.RefreshReport();
 
             }
-            // Show is non-modal, so the Clear on the next line runs while the viewer is still
-            // open.
-            reportView.Show();
+            // ShowDialog blocks until the viewer closes, so the Clear on the next line runs once
+            // viewing is done.
+            reportView.ShowDialog();
             dataSet1.Clear();
         }
 
