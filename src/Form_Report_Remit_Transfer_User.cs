@@ -130,9 +130,9 @@ namespace FendaTec
                             RptParameters[0] = new ReportParameter("fromDate", FromDate.Value.ToString("yyyy/MM/dd"));
                             RptParameters[1] = new ReportParameter("toDate", toDate.Value.ToString("yyyy/MM/dd"));
                             RptParameters[2] = new ReportParameter("User", Program.ID_User);
-                            // The print time uses the pattern "yyyy/MM/dd ss:mm:hh" as written.
+                            // The print time uses the pattern "yyyy/MM/dd HH:mm:ss", hours first on a 24-hour clock.
                             // The layout receives it as plain text.
-                            RptParameters[3] = new ReportParameter("Date_print", DateTime.Now.ToString("yyyy/MM/dd ss:mm:hh"));
+                            RptParameters[3] = new ReportParameter("Date_print", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
                             RptParameters[4] = new ReportParameter("AgentName", Program.Agnt_Name);
                             RptParameters[5] = new ReportParameter("BranchName", Program.Branches_Name);
                             RptParameters[6] = new ReportParameter("TEL_NUM", GET_Detl.TEL_NUM);
@@ -192,7 +192,7 @@ namespace FendaTec
                             RptParameters[0] = new ReportParameter("fromDate", FromDate.Value.ToString("yyyy/MM/dd"));
                             RptParameters[1] = new ReportParameter("toDate", toDate.Value.ToString("yyyy/MM/dd"));
                             RptParameters[2] = new ReportParameter("User", Program.ID_User);
-                            RptParameters[3] = new ReportParameter("Date_print", DateTime.Now.ToString("yyyy/MM/dd ss:mm:hh"));
+                            RptParameters[3] = new ReportParameter("Date_print", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
                             RptParameters[4] = new ReportParameter("AgentName", Program.Agnt_Name);
                             RptParameters[5] = new ReportParameter("BranchName", Program.Branches_Name);
                             RptParameters[6] = new ReportParameter("TEL_NUM", GET_Detl.TEL_NUM);
@@ -265,7 +265,7 @@ namespace FendaTec
                             RptParameters[0] = new ReportParameter("fromDate", FromDate.Value.ToString("yyyy/MM/dd"));
                             RptParameters[1] = new ReportParameter("toDate", toDate.Value.ToString("yyyy/MM/dd"));
                             RptParameters[2] = new ReportParameter("User", Program.ID_User);
-                            RptParameters[3] = new ReportParameter("Date_print", DateTime.Now.ToString("yyyy/MM/dd ss:mm:hh"));
+                            RptParameters[3] = new ReportParameter("Date_print", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
                             RptParameters[4] = new ReportParameter("AgentName", Program.Agnt_Name);
                             RptParameters[5] = new ReportParameter("BranchName", Program.Branches_Name);
                             RptParameters[6] = new ReportParameter("TEL_NUM", GET_Detl.TEL_NUM);
@@ -321,7 +321,7 @@ namespace FendaTec
                             RptParameters[0] = new ReportParameter("fromDate", FromDate.Value.ToString("yyyy/MM/dd"));
                             RptParameters[1] = new ReportParameter("toDate", toDate.Value.ToString("yyyy/MM/dd"));
                             RptParameters[2] = new ReportParameter("User", Program.ID_User);
-                            RptParameters[3] = new ReportParameter("Date_print", DateTime.Now.ToString("yyyy/MM/dd ss:mm:hh"));
+                            RptParameters[3] = new ReportParameter("Date_print", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
                             RptParameters[4] = new ReportParameter("AgentName", Program.Agnt_Name);
                             RptParameters[5] = new ReportParameter("BranchName", Program.Branches_Name);
                             RptParameters[6] = new ReportParameter("TEL_NUM", GET_Detl.TEL_NUM);
@@ -525,7 +525,7 @@ namespace FendaTec
                     parameters_ReportParameter[22] = new ReportParameter("Notes", SEND_NOTE.Trim() == null ? "" : SEND_NOTE.Trim());
                     parameters_ReportParameter[23] = new ReportParameter("RemittancePurpose", PURPOSE_ID.Trim());
                     parameters_ReportParameter[24] = new ReportParameter("ID_User", Program.ID_User);
-                    parameters_ReportParameter[25] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                    parameters_ReportParameter[25] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     parameters_ReportParameter[26] = new ReportParameter("TEL_NUM", GET_Detl.TEL_NUM);
                     parameters_ReportParameter[27] = new ReportParameter("FAX_NUM", GET_Detl.FAX_NUM);
                     Frm_repoer_p.reportViewer1.LocalReport.ReportEmbeddedResource = "FendaTec.Reports.Report_Send_Remit1.rdlc";
@@ -573,7 +573,7 @@ namespace FendaTec
                     parameters_ReportParameter[27] = new ReportParameter("GLOBAL_CODE", GLOBAL_CODE.Trim());
                     parameters_ReportParameter[28] = new ReportParameter("OUTCOM_SEQ", OUTCOM_SEQ.Trim());
                     parameters_ReportParameter[29] = new ReportParameter("ID_User", Program.ID_User);
-                    parameters_ReportParameter[30] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                    parameters_ReportParameter[30] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     parameters_ReportParameter[31] = new ReportParameter("TEL_NUM", GET_Detl.TEL_NUM);
                     parameters_ReportParameter[32] = new ReportParameter("FAX_NUM", GET_Detl.FAX_NUM);
                     Frm_repoer_p.reportViewer1.LocalReport.ReportEmbeddedResource = "FendaTec.Reports.Report_Send_Remit2.rdlc";
@@ -619,7 +619,7 @@ namespace FendaTec
                     parameters_ReportParameter[27] = new ReportParameter("GLOBAL_CODE", GLOBAL_CODE.Trim());
                     parameters_ReportParameter[28] = new ReportParameter("OUTCOM_SEQ", OUTCOM_SEQ.Trim());
                     parameters_ReportParameter[29] = new ReportParameter("ID_User", Program.ID_User);
-                    parameters_ReportParameter[30] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                    parameters_ReportParameter[30] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     parameters_ReportParameter[31] = new ReportParameter("TEL_NUM", GET_Detl.TEL_NUM);
                     parameters_ReportParameter[32] = new ReportParameter("FAX_NUM", GET_Detl.FAX_NUM);
                     Frm_repoer_p.reportViewer1.LocalReport.ReportEmbeddedResource = "FendaTec.Reports.Report_Send_Remit3.rdlc";
@@ -666,7 +666,7 @@ namespace FendaTec
                     parameters_ReportParameter[29] = new ReportParameter("Ben_ACCOUNT_NAME", BEN_ACC_NAME.Trim());
                     parameters_ReportParameter[30] = new ReportParameter("BEN_ACCOUNT", BEN_ACCOUNT.Trim());
                     parameters_ReportParameter[31] = new ReportParameter("ID_User", Program.ID_User);
-                    parameters_ReportParameter[32] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                    parameters_ReportParameter[32] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     parameters_ReportParameter[33] = new ReportParameter("TEL_NUM", GET_Detl.TEL_NUM);
                     parameters_ReportParameter[34] = new ReportParameter("FAX_NUM", GET_Detl.FAX_NUM);
                     Frm_repoer_p.reportViewer1.LocalReport.ReportEmbeddedResource = "FendaTec.Reports.Report_Send_Remit4.rdlc";
@@ -788,7 +788,7 @@ namespace FendaTec
                     // On paid notices, the ID_User parameter carries the user's display name. The
                     // send and cancel notices pass the ID instead.
                     parameters_ReportParameter[19] = new ReportParameter("ID_User", Program.name_User);
-                    parameters_ReportParameter[20] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                    parameters_ReportParameter[20] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     parameters_ReportParameter[21] = new ReportParameter("P_Srv", SERVICE_CODE);
                     // The receipt text is built around deliverBranch without trimming.
                     parameters_ReportParameter[22] = new ReportParameter("NOTE_CASH", " أستلمت مـن / " + deliverBranch + " الــحــوالــة المـــوضحــة أعلاه " );
@@ -854,7 +854,7 @@ namespace FendaTec
                     parameters_ReportParameter[17] = new ReportParameter("DELIVERED_NOTE", SEND_NOTE.Trim() == null ? "" : SEND_NOTE.Trim());
                     parameters_ReportParameter[18] = new ReportParameter("RemittancePurpose", PURPOSE_ID.Trim());
                     parameters_ReportParameter[19] = new ReportParameter("ID_User", Program.name_User);
-                    parameters_ReportParameter[20] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                    parameters_ReportParameter[20] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     parameters_ReportParameter[21] = new ReportParameter("P_Srv", SERVICE_CODE);
                     parameters_ReportParameter[22] = new ReportParameter("NOTE_CASH", "");
                     parameters_ReportParameter[23] = new ReportParameter("DELIVER_DATE", DELIVER_DATE.Trim());
@@ -895,7 +895,7 @@ namespace FendaTec
                     parameters_ReportParameter[17] = new ReportParameter("DELIVERED_NOTE", SEND_NOTE.Trim() == null ? "" : SEND_NOTE.Trim());
                     parameters_ReportParameter[18] = new ReportParameter("RemittancePurpose", PURPOSE_ID.Trim());
                     parameters_ReportParameter[19] = new ReportParameter("ID_User", Program.name_User);
-                    parameters_ReportParameter[20] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                    parameters_ReportParameter[20] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     parameters_ReportParameter[21] = new ReportParameter("P_Srv", SERVICE_CODE);
                     parameters_ReportParameter[22] = new ReportParameter("NOTE_CASH", " أستلمت مـن / " + deliverBranch + " الــحــوالــة المـــوضحــة في البيــانات الــتالــيــة " );
                     parameters_ReportParameter[23] = new ReportParameter("DELIVER_DATE", DELIVER_DATE.Trim());
@@ -954,7 +954,7 @@ namespace FendaTec
                     parameters_ReportParameter[17] = new ReportParameter("DELIVERED_NOTE", SEND_NOTE.Trim() == null ? "" : SEND_NOTE.Trim());
                     parameters_ReportParameter[18] = new ReportParameter("RemittancePurpose", PURPOSE_ID.Trim());
                     parameters_ReportParameter[19] = new ReportParameter("ID_User", Program.name_User);
-                    parameters_ReportParameter[20] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                    parameters_ReportParameter[20] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     parameters_ReportParameter[21] = new ReportParameter("P_Srv", SERVICE_CODE);
                     parameters_ReportParameter[22] = new ReportParameter("NOTE_CASH", "");
                     parameters_ReportParameter[23] = new ReportParameter("DELIVER_DATE", DELIVER_DATE.Trim());
@@ -993,7 +993,7 @@ namespace FendaTec
                     parameters_ReportParameter[17] = new ReportParameter("DELIVERED_NOTE", SEND_NOTE.Trim() == null ? "" : SEND_NOTE.Trim());
                     parameters_ReportParameter[18] = new ReportParameter("RemittancePurpose", PURPOSE_ID.Trim());
                     parameters_ReportParameter[19] = new ReportParameter("ID_User", Program.ID_User);
-                    parameters_ReportParameter[20] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                    parameters_ReportParameter[20] = new ReportParameter("P_DateTime", System.DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     parameters_ReportParameter[21] = new ReportParameter("P_Srv", SERVICE_CODE);
                     parameters_ReportParameter[22] = new ReportParameter("NOTE_CASH", "");
                     parameters_ReportParameter[23] = new ReportParameter("DELIVER_DATE", DELIVER_DATE.Trim());

@@ -202,7 +202,7 @@ namespace FendaTec
                     parameters[22] = new ReportParameter("Notes", SEND_NOTE.Text.Trim());
                     parameters[23] = new ReportParameter("RemittancePurpose", PURPOSE_ID.Text.Trim());
                     parameters[24] = new ReportParameter("ID_User", Program.ID_User);
-                    parameters[25] = new ReportParameter("P_DateTime", DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                    parameters[25] = new ReportParameter("P_DateTime", DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     parameters[26] = new ReportParameter("TEL_NUM", GET_Detl.TEL_NUM);
                     parameters[27] = new ReportParameter("FAX_NUM", GET_Detl.FAX_NUM);
                     reprt.reportViewer1.LocalReport.ReportEmbeddedResource = "FendaTec.Reports.Report_Send_Remit1.rdlc";
@@ -266,7 +266,7 @@ namespace FendaTec
                     parameters[27] = new ReportParameter("GLOBAL_CODE", GlobalCode.Text.Trim());
                     parameters[28] = new ReportParameter("OUTCOM_SEQ", OUTCOM_SEQ.Text.Trim());
                     parameters[29] = new ReportParameter("ID_User", Program.ID_User);
-                    parameters[30] = new ReportParameter("P_DateTime", DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                    parameters[30] = new ReportParameter("P_DateTime", DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     parameters[31] = new ReportParameter("TEL_NUM", GET_Detl.TEL_NUM);
                     parameters[32] = new ReportParameter("FAX_NUM", GET_Detl.FAX_NUM);
                     reprt.reportViewer1.LocalReport.ReportEmbeddedResource = "FendaTec.Reports.Report_Send_Remit2.rdlc";
@@ -328,7 +328,7 @@ namespace FendaTec
                     parameters[27] = new ReportParameter("GLOBAL_CODE", GlobalCode.Text.Trim());
                     parameters[28] = new ReportParameter("OUTCOM_SEQ", OUTCOM_SEQ.Text.Trim());
                     parameters[29] = new ReportParameter("ID_User", Program.ID_User);
-                    parameters[30] = new ReportParameter("P_DateTime", DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                    parameters[30] = new ReportParameter("P_DateTime", DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     parameters[31] = new ReportParameter("TEL_NUM", GET_Detl.TEL_NUM);
                     parameters[32] = new ReportParameter("FAX_NUM", GET_Detl.FAX_NUM);
                     reprt.reportViewer1.LocalReport.ReportEmbeddedResource = "FendaTec.Reports.Report_Send_Remit3.rdlc";
@@ -392,7 +392,7 @@ namespace FendaTec
                     parameters[29] = new ReportParameter("Ben_ACCOUNT_NAME", Ben_ACCOUNT_NAME.Text.Trim());
                     parameters[30] = new ReportParameter("BEN_ACCOUNT", BEN_ACCOUNT.Text.Trim());
                     parameters[31] = new ReportParameter("ID_User", Program.ID_User);
-                    parameters[32] = new ReportParameter("P_DateTime", DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                    parameters[32] = new ReportParameter("P_DateTime", DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     parameters[33] = new ReportParameter("TEL_NUM", GET_Detl.TEL_NUM);
                     parameters[34] = new ReportParameter("FAX_NUM", GET_Detl.FAX_NUM);
                     reprt.reportViewer1.LocalReport.ReportEmbeddedResource = "FendaTec.Reports.Report_Send_Remit4.rdlc";

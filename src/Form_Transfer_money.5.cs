@@ -17,8 +17,8 @@ namespace FendaTec
         #region Print_doc
         /// <summary>
         /// Builds and shows the payout receipt. Type_Print reaches the report unchanged as
-        /// P_image_copy. Failures after the status check are swallowed, so a broken receipt shows
-        /// nothing and no message.
+        /// P_image_copy. Failures after the status check show their message and re-enable the
+        /// print button.
         /// </summary>
         private void Print_Sanad(string Type_Print)
         {
@@ -64,7 +64,7 @@ namespace FendaTec
             }
             catch
             {
-
+                return;
             }
             try
             {
@@ -156,13 +156,12 @@ namespace FendaTec
                         PURPOSE_ID.Text.Trim());
                     rptParams[19] = new ReportParameter("ID_User",
                         Program.name_User);
-                    // "ss:mm:hh" puts seconds first and hours last, on a 12-hour clock with no
-                    // AM/PM, so 14:05:09 prints as "09:05:02". Each "/" is replaced by the current
-                    // culture's date separator.
+                    // "HH:mm:ss" prints hours first on a 24-hour clock, so 14:05:09 prints as
+                    // "14:05:09". Each "/" is replaced by the current culture's date separator.
                     rptParams[20] = new ReportParameter("P_DateTime",
-                      DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                      DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     // Srvc must have a selection. A null SelectedValue throws here, and the outer
-                    // catch ends the method with no receipt and no message.
+                    // catch ends the method with no receipt, showing the error message.
                     rptParams[21] = new ReportParameter("P_Srv",
                                    Srvc.SelectedValue.ToString());
                     rptParams[22] = new ReportParameter("NOTE_CASH",
@@ -286,7 +285,7 @@ namespace FendaTec
                     rptParams[19] = new ReportParameter("ID_User",
                         Program.name_User);
                     rptParams[20] = new ReportParameter("P_DateTime",
-                      DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                      DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     rptParams[21] = new ReportParameter("P_Srv",
                                    Srvc.SelectedValue.ToString());
                     // Deposit receipts pass an empty NOTE_CASH. The sentence naming
@@ -377,7 +376,7 @@ namespace FendaTec
                     rptParams[19] = new ReportParameter("ID_User",
                         Program.name_User);
                     rptParams[20] = new ReportParameter("P_DateTime",
-                      DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                      DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     rptParams[21] = new ReportParameter("P_Srv",
                                    Srvc.SelectedValue.ToString());
                     rptParams[22] = new ReportParameter("NOTE_CASH",
@@ -486,7 +485,7 @@ namespace FendaTec
                     rptParams[19] = new ReportParameter("ID_User",
                         Program.name_User);
                     rptParams[20] = new ReportParameter("P_DateTime",
-                      DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                      DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                     rptParams[21] = new ReportParameter("P_Srv",
                                    Srvc.SelectedValue.ToString());
                     rptParams[22] = new ReportParameter("NOTE_CASH",
@@ -522,9 +521,10 @@ namespace FendaTec
                 Sanad.Show();
                 dGV.Enabled = true;
             }
-            catch
+            catch (Exception ex)
             {
-
+                button_Print.Enabled = true;
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -469,7 +469,7 @@ namespace FendaTec
                 rpis[19] = new Microsoft.Reporting.WinForms.ReportParameter("ID_User", Program.ID_User);
                 // The timestamp is rendered from DateTime.Now at print time, not from the
                 // transfer.
-                rpis[20] = new Microsoft.Reporting.WinForms.ReportParameter("P_DateTime", DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                rpis[20] = new Microsoft.Reporting.WinForms.ReportParameter("P_DateTime", DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                 // A null Srvc selection throws here, which ends in the swallowed exception and no
                 // report.
                 rpis[21] = new Microsoft.Reporting.WinForms.ReportParameter("P_Srv",Srvc.SelectedValue.ToString())  ;
