@@ -311,7 +311,7 @@ namespace FendaTec
                 string BirthDate = "";
                 if (Srvc.SelectedValue.ToString() == "11")
                 {
-                    if (BEN_EXP_DATE.Text.Length > 8)
+                    if (birthDate.Text.Length > 8)
                     {
                         BirthDate = birthDate.Value.ToString("dd/MM/yyyy").Trim();
                     }
