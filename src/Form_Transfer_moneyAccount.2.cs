@@ -517,6 +517,7 @@ namespace FendaTec
             }
             catch
             {
+                return;
             }
             Programs.Form_Report_View f = new Programs.Form_Report_View();
             // Only deposit deliveries produce a receipt. For any other value only dGV is
@@ -546,7 +547,7 @@ namespace FendaTec
                 P[17] = new Microsoft.Reporting.WinForms.ReportParameter("DELIVERED_NOTE", PURPOSE_DESCRIPTION.Text.Trim());
                 P[18] = new Microsoft.Reporting.WinForms.ReportParameter("RemittancePurpose", PURPOSE_ID.Text.Trim());
                 P[19] = new Microsoft.Reporting.WinForms.ReportParameter("ID_User", Program.ID_User);
-                P[20] = new Microsoft.Reporting.WinForms.ReportParameter("P_DateTime", DateTime.Now.ToString("dd/MM/yyyy ss:mm:hh"));
+                P[20] = new Microsoft.Reporting.WinForms.ReportParameter("P_DateTime", DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
                 P[21] = new Microsoft.Reporting.WinForms.ReportParameter("P_Srv", "1");
                 P[22] = new Microsoft.Reporting.WinForms.ReportParameter("NOTE_CASH", "");
                 P[23] = new Microsoft.Reporting.WinForms.ReportParameter("DELIVER_DATE", DELIVER_DATE1.Text.Trim());
