@@ -18,7 +18,7 @@ namespace FendaTec
             // txt_date must hold a whole number, or Convert.ToInt32 throws.
             resultS = ClsOffData.New_Last_Login(System.Convert.ToInt32(txt_date.Text));
             if (resultS.Rows.Count <= 0) {
-                CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", resultS.Rows[0]["ResMsg"].ToString());
+                CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", string.Empty);
             } else {
                 try {
                     dt_view = resultS;
@@ -42,7 +42,7 @@ namespace FendaTec
             // With no rows, the first Rows[0] throws here and nothing is filled.
             try {
                 if (BEN_MOBILE.Text.Trim() == "" && resultS.Rows[0]["BEN_MOBILE"].ToString().Trim() != "") {
-                    SENDER_MOBILE.Text = resultS.Rows[0]["BEN_MOBILE"].ToString();
+                    BEN_MOBILE.Text = resultS.Rows[0]["BEN_MOBILE"].ToString();
                 }
                 try {
                     if (resultS.Rows[0]["BEN_ID_TYPE"].ToString().Trim() != "") {
