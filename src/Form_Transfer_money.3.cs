@@ -68,7 +68,7 @@ namespace FendaTec
 
                         ServiceName = "3_1",
                         ChekSumKey = Rnumber,
-                        FromDate = REMIT_DATE_Find.Value.ToString("yyyy/MM/dd").Replace("-", "/"),
+                        FromDate = REMIT_DATE_Find.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture).Replace("-", "/"),
                         AllUsers = check_All,
 
                         PcName = Program.PCNAME,

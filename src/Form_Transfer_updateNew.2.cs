@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.ComponentModel;
 using System.Data;
 using System.Reflection;
@@ -56,9 +57,8 @@ namespace FendaTec
                     // Example: an AgntCode of "A12" and a uu of 48213 give "A1248213". The value
                     // is sent as P_REMIT_S.
                     String h_Last_SEQ = Program.AgntCode + Convert.ToString(uu);
-                    // The "/" in the format string becomes the culture's date separator, and
-                    // Replace turns a dash back into a slash, so "dd-MM-yyyy" output is sent as
-                    // dd/MM/yyyy. Any separator other than a dash is sent unchanged.
+                    // The invariant culture keeps the "/" separator and the Gregorian calendar,
+                    // so the date is always sent as dd/MM/yyyy.
                     input = new
                     {
                         P_ID_USER = Program.ID_User,
@@ -75,7 +75,7 @@ namespace FendaTec
                         P_REMIT_S = h_Last_SEQ,
                         P_REMIT_SEQ = "0",
                         P_CHK_ALL_USER = P_CHK_ALL_USR,
-                        P_DATE_T = REMIT_DATE_Find.Value.ToString("dd/MM/yyyy").Replace("-", "/"),
+                        P_DATE_T = REMIT_DATE_Find.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture).Replace("-", "/"),
                         P_PC_NAME = Program.PCNAME,
                         P_MAC_ADDC = Program.MAC_Address,
                         p_IP_PS = Program.Computer_Name,
