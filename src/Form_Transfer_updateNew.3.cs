@@ -78,7 +78,7 @@ namespace FendaTec
                 if (checkBox_CLearFeeAmount.Checked == true) { P_FEE_CHANGED = 2; P_FEE_AMOUNT = 0; }
                 else  if (checkBox_CLearFeeAmount.Checked == false && Add_FEE_AMOUNT.Text.Trim() == "") { P_FEE_CHANGED = 0;  }
                 
-                if (Add_FEE_AMOUNT.Text.Trim() != "" && Convert.ToDouble(Add_FEE_AMOUNT.Text.Trim()) != Convert.ToDouble(Add_FEE_AMOUNT.Text.Trim()) && Convert.ToDouble(Add_FEE_AMOUNT.Text.Trim()) != 0)  { P_FEE_CHANGED = 1; }
+                if (Add_FEE_AMOUNT.Text.Trim() != "" && Convert.ToDouble(Add_FEE_AMOUNT.Text.Trim()) != 0)  { P_FEE_CHANGED = 1; }
                    // Country, then region, then agent must be chosen, and the agent only when
                    // panel_TO_DEST is visible. The first missing choice stops the save before the
                    // confirmation prompt.
@@ -144,11 +144,11 @@ namespace FendaTec
            }
             else
             {
-                // In the beneficiary branch the new name and mobile are copied into BEN_NAME and
-                // BEN_MOBILE before the service replies. snd_name and rcv_name stay "-".
+                // In the beneficiary branch BEN_NAME and BEN_MOBILE are updated only after a
+                // successful reply. snd_name and rcv_name stay "-".
                 P_Titel = "تعديل بيـانات المستفيد"; 
-                if (NEW_BEN_NAME.Text.Trim() != "") { BEN_NAME.Text = NEW_BEN_NAME.Text.Trim(); P_Titel += " الأسم "; }
-                if (NEW_BEN_MOBILE.Text.Trim() != "") { BEN_MOBILE.Text = NEW_BEN_MOBILE.Text.Trim(); P_Titel += " موبايل المستلم "; }
+                if (NEW_BEN_NAME.Text.Trim() != "") { P_Titel += " الأسم "; }
+                if (NEW_BEN_MOBILE.Text.Trim() != "") { P_Titel += " موبايل المستلم "; }
                 if (NOTE_TRANS.Text.Trim() != "") { P_Titel += " ملاحظـة التسليم "; }
             }
             try

@@ -172,11 +172,13 @@ namespace FendaTec.Tests
                 Assert.Equal("1002", C<ComboBox>(f, "ToAgent").SelectedValue.ToString());
                 var fee = JObject.Parse(Ui.Server.Call("SendComm", JsonConvert.SerializeObject(new { USER_ID = "admin", REQUEST_CODE = "x", TRX_ACTIVITY = "1", REMIT_ORDER_ID = 2, SRVC = 0, P_FROM_CURR = 2, TO_DEST = "2", TO_STATE = "1002" })));
                 Assert.Equal((string)fee["FeeAmount"], Text(f, "PaidComm"));
+                C<TextBox>(f, "Add_FEE_AMOUNT").Text = "1500";
 
                 Ui.Invoke(f, "button_Save2_Click");
                 Ui.Invoke(f, "button_Approv2_Click");
                 Assert.Equal("2", (string)Remit(code)["REGION_ID"]);
                 Assert.Equal("1002", (string)Remit(code)["AGENT_ID"]);
+                Assert.Equal(1500m, (decimal)Remit(code)["PAID_COMM"]);
                 Assert.Contains("Report_Update_Remit1", Printed());
 
                 C<TabControl>(f, "tabControl1").SelectedIndex = 2;
