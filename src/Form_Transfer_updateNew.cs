@@ -346,7 +346,8 @@ namespace FendaTec
                                 MyResult = MyLink.AddIncomingTransfers(AllTransfer.ToArray(), AutoDelivery);
                                 if (MyResult.State.ToString() != "True")
                                 {
-                                    return;
+                                    sys_M++;
+                                    continue;
                                 }
                                 Msg = "";
                                 try
@@ -406,7 +407,7 @@ namespace FendaTec
             {
                 CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "ليس لديك صلاحية لتعديل الحوالات");
                 Program.tbc.Controls.Remove(Program.tbc.SelectedTab);
-
+                return;
             }
             TYPE_EDIT = "";
             try
