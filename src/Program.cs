@@ -1477,9 +1477,6 @@ namespace FendaTec
                 if (T1.Rows.Count != 0)
                 {
                     DataTable_SENDER_NATIONALITY = T1;
-                    // A message box showing the row count appears every time this loader is served
-                    // from the cache.
-                    System.Windows.Forms.MessageBox.Show(DataTable_SENDER_NATIONALITY.Rows.Count.ToString());
                     return;
                 }
                 var input = new { user_id_Me = ID_User, MAC = MAC_Address, COMP = PCNAME };
