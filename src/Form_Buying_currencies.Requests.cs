@@ -1,5 +1,5 @@
 // The BuySellCurr request. Its classes were lost with the library they came from; the callers
-// (Form_Buying_currencies.2.cs ADD/UPDATE, .3.cs RESEND/RETURN/APPROVE/CANCEl) pass the same 32
+// (Form_Buying_currencies.SaveAndUpdate.cs ADD/UPDATE, .Operations.cs RESEND/RETURN/APPROVE/CANCEl) pass the same 32
 // values in the same order, so both classes name them alike.
 namespace IrisService
 {

@@ -109,7 +109,7 @@ namespace FendaTec
         }
 
         /// <summary>
-        /// Issues the remittance through Send_Remit (Form_Send_Remitances.2.cs), the submit it
+        /// Issues the remittance through Send_Remit (Form_Send_Remitances.AmountsAndFees.cs), the submit it
         /// shares with button_Edit_Click, marked new.
         /// </summary>
         private void button_Save_Click(object sender, EventArgs e)
