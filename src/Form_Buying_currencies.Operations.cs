@@ -95,7 +95,7 @@ namespace FendaTec
                     // position. The fourth value, the operation code, is the only value that
                     // differs between resend, return, approve and cancel. The constant 1 in
                     // position 14 and cash_acc in position 26 are sent as given.
-                    var ws = new fw<string, string, string, string, string, double, double, double, string, dynamic, dynamic, string, string, int, dynamic, dynamic, string, string, string, string , dynamic, string, string, string, string, int, string, string, string, string, string, string>
+                    var ws = new BuySellRequest<string, string, string, string, string, double, double, double, string, dynamic, dynamic, string, string, int, dynamic, dynamic, string, string, string, string , dynamic, string, string, string, string, int, string, string, string, string, string, string>
                       (Program.Branches_ID,Program.ID_User, "RESEND", clientName.Text, clientMobile.Text, Convert.ToDouble(tra_amount.Text),
                       Convert.ToDouble(exchRate.Text), Convert.ToDouble(crossAmount.Text), transNotes.Text, fromCurrList.SelectedValue, toCurrList.SelectedValue, 
                       accName.Text, sel_bay, 1, purposeList.SelectedValue, IdType.SelectedValue, IdNumber.Text, issuePlace.Text, issueDate.Value.ToString("dd/MM/yyyy"), expDate.Value.ToString("dd/MM/yyyy"),
@@ -172,7 +172,7 @@ namespace FendaTec
                     string sel_bay = "";
                     if (sellChoice.Checked) { sel_bay = "S"; } else { sel_bay = "B"; }
 
-                    var ws = new fw<string, string, string, string, string, double, double, double, string, dynamic, dynamic, string, string, int, dynamic, dynamic, string, string, string, string , dynamic, string, string, string, string, int, string, string, string, string, string, string>
+                    var ws = new BuySellRequest<string, string, string, string, string, double, double, double, string, dynamic, dynamic, string, string, int, dynamic, dynamic, string, string, string, string , dynamic, string, string, string, string, int, string, string, string, string, string, string>
                         (Program.Branches_ID, Program.ID_User, "RETURN", clientName.Text, clientMobile.Text, Convert.ToDouble(tra_amount.Text),
                         Convert.ToDouble(exchRate.Text), Convert.ToDouble(crossAmount.Text), transNotes.Text, fromCurrList.SelectedValue, toCurrList.SelectedValue,
                         accName.Text, sel_bay, 1, purposeList.SelectedValue, IdType.SelectedValue, IdNumber.Text, issuePlace.Text, issueDate.Value.ToString("dd/MM/yyyy"), expDate.Value.ToString("dd/MM/yyyy"),
@@ -262,7 +262,7 @@ namespace FendaTec
 
                         // This call is the same as the resend call except for the operation code
                         // "APPROVE".
-                        var ws = new fw<string, string, string, string, string, double, double, double, string, dynamic, dynamic, string, string, int, dynamic, dynamic, string, string, string, string , dynamic, string , string, string, string, int, string, string, string, string, string, string>
+                        var ws = new BuySellRequest<string, string, string, string, string, double, double, double, string, dynamic, dynamic, string, string, int, dynamic, dynamic, string, string, string, string , dynamic, string , string, string, string, int, string, string, string, string, string, string>
                       (Program.Branches_ID, Program.ID_User, "APPROVE", clientName.Text, clientMobile.Text, Convert.ToDouble(tra_amount.Text),
                      Convert.ToDouble(exchRate.Text), Convert.ToDouble(crossAmount.Text), transNotes.Text, fromCurrList.SelectedValue, toCurrList.SelectedValue,
                         accName.Text, sel_bay, 1, purposeList.SelectedValue, IdType.SelectedValue, IdNumber.Text, issuePlace.Text, issueDate.Value.ToString("dd/MM/yyyy"), expDate.Value.ToString("dd/MM/yyyy"),
@@ -345,7 +345,7 @@ namespace FendaTec
                         string sel_bay = "";
                         if (sellChoice.Checked) { sel_bay = "S"; } else { sel_bay = "B"; }
 
-                        var ws = new fw<string, string, string, string, string, double, double, double, string, dynamic, dynamic, string, string, int, dynamic, dynamic, string, string, string, string , dynamic, string, string, string, string, int, string, string, string, string, string, string>
+                        var ws = new BuySellRequest<string, string, string, string, string, double, double, double, string, dynamic, dynamic, string, string, int, dynamic, dynamic, string, string, string, string , dynamic, string, string, string, string, int, string, string, string, string, string, string>
                         (Program.Branches_ID, Program.ID_User,"CANCEl", clientName.Text, clientMobile.Text, Convert.ToDouble(tra_amount.Text),
                      Convert.ToDouble(exchRate.Text), Convert.ToDouble(crossAmount.Text), transNotes.Text, fromCurrList.SelectedValue, toCurrList.SelectedValue,
                         accName.Text, sel_bay, 1, purposeList.SelectedValue, IdType.SelectedValue, IdNumber.Text, issuePlace.Text, issueDate.Value.ToString("dd/MM/yyyy"), expDate.Value.ToString("dd/MM/yyyy"),

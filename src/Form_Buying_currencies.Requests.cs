@@ -53,9 +53,9 @@ namespace IrisService
 
 namespace FendaTec
 {
-    class fw<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18, T19, T20, T21, T22, T23, T24, T25, T26, T27, T28, T29, T30, T31, T32>
+    class BuySellRequest<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18, T19, T20, T21, T22, T23, T24, T25, T26, T27, T28, T29, T30, T31, T32>
     {
-        public fw(T1 Branches_ID, T2 ID_User, T3 operation, T4 clientName, T5 clientMobile, T6 tra_amount, T7 exchRate, T8 crossAmount, T9 transNotes, T10 fromCurr, T11 toCurr, T12 accName, T13 typeTP, T14 branch_code, T15 purpose, T16 IdType, T17 IdNumber, T18 issuePlace, T19 issueDate, T20 expDate, T21 Nationality, T22 fromAcc, T23 toAcc, T24 clientId, T25 opr_no, T26 paid_type, T27 Computer_Name, T28 UserName_PC, T29 MAC_Address, T30 IP_Address, T31 ID_MotherBoard, T32 ID_MAC)
+        public BuySellRequest(T1 Branches_ID, T2 ID_User, T3 operation, T4 clientName, T5 clientMobile, T6 tra_amount, T7 exchRate, T8 crossAmount, T9 transNotes, T10 fromCurr, T11 toCurr, T12 accName, T13 typeTP, T14 branch_code, T15 purpose, T16 IdType, T17 IdNumber, T18 issuePlace, T19 issueDate, T20 expDate, T21 Nationality, T22 fromAcc, T23 toAcc, T24 clientId, T25 opr_no, T26 paid_type, T27 Computer_Name, T28 UserName_PC, T29 MAC_Address, T30 IP_Address, T31 ID_MotherBoard, T32 ID_MAC)
         {
             this.Branches_ID = Branches_ID; this.ID_User = ID_User; this.operation = operation; this.clientName = clientName; this.clientMobile = clientMobile;
             this.tra_amount = tra_amount; this.exchRate = exchRate; this.crossAmount = crossAmount; this.transNotes = transNotes; this.fromCurr = fromCurr;

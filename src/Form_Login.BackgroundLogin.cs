@@ -38,7 +38,7 @@ namespace FendaTec
                         // 7 - AppVer
                         // 8 - PCNAME
 
-                        input = new gb<string, string, string, string, string, string, string, string>(txtusername.Text,
+                        input = new LoginRequest<string, string, string, string, string, string, string, string>(txtusername.Text,
                                    txtPass.Text,
                                    info_pc,
                                    Program.Branches_ID,
@@ -52,7 +52,7 @@ namespace FendaTec
 
                 if (resultData != "[]")
                 {
-                    gd dt = new gd();
+                    GET_Detl.Get_Rootobject1 dt = new GET_Detl.Get_Rootobject1();
                     dt.Rootobject1 = Newtonsoft.Json.JsonConvert.DeserializeObject<Rootobject>(resultData);
 
                     Listcurr dd = JsonConvert.DeserializeObject<Listcurr>(resultData);
@@ -1555,7 +1555,7 @@ namespace FendaTec
                         }
                         if (dt.Rootobject1.Status == "0")
                         {
-                            this.Invoke(new MethodInvoker(dt.dpe));
+                            this.Invoke(new MethodInvoker(dt.ShowRefusal));
                         }
                     }
 
@@ -1570,9 +1570,9 @@ namespace FendaTec
     }
 
     /// <summary>The UserLogin request of backgroundWorker1_DoWork, named as the request of send_Login.</summary>
-    class gb<T1, T2, T3, T4, T5, T6, T7, T8>
+    class LoginRequest<T1, T2, T3, T4, T5, T6, T7, T8>
     {
-        public gb(T1 login_user, T2 login_pass, T3 infopc, T4 branchesvalue, T5 key, T6 macAddres, T7 appVer, T8 PCNAME)
+        public LoginRequest(T1 login_user, T2 login_pass, T3 infopc, T4 branchesvalue, T5 key, T6 macAddres, T7 appVer, T8 PCNAME)
         {
             this.login_user = login_user;
             this.login_pass = login_pass;
@@ -1592,14 +1592,5 @@ namespace FendaTec
         public T6 macAddres { get; }
         public T7 appVer { get; }
         public T8 PCNAME { get; }
-    }
-
-    /// <summary>The login reply of backgroundWorker1_DoWork; dpe shows the server's message, as GET_Detl.Get_Rootobject1.dpd.</summary>
-    class gd : GET_Detl.Get_Rootobject1
-    {
-        public void dpe()
-        {
-            dpd();
-        }
     }
 }

@@ -814,10 +814,10 @@ namespace FendaTec
                         try
                         {
 
-                            DataTable ttt1 = DCL.SelectData(@"select CountryCode , Region_Id , Region_Name From  Region  ");
-                            if (ttt1.Rows.Count != 0)
+                            DataTable regions = DCL.SelectData(@"select CountryCode , Region_Id , Region_Name From  Region  ");
+                            if (regions.Rows.Count != 0)
                             {
-                                Program.DataTable_Region = ttt1;
+                                Program.DataTable_Region = regions;
                             }
                             else
                             {
@@ -848,11 +848,11 @@ namespace FendaTec
                         try
                         {
 
-                            DataTable ttt2 = DCL.SelectData(@"select CUR_CODE,CurrencyCode , CurrencyArDesc from Currency_s order by order_f");
-                            if (ttt2.Rows.Count != 0)
+                            DataTable currencies = DCL.SelectData(@"select CUR_CODE,CurrencyCode , CurrencyArDesc from Currency_s order by order_f");
+                            if (currencies.Rows.Count != 0)
                             {
-                                Program.DataTable_Currency = ttt2;
-                                Program.DataTable_FEE_CUR_CODE = ttt2;
+                                Program.DataTable_Currency = currencies;
+                                Program.DataTable_FEE_CUR_CODE = currencies;
                             }
                             else
                             {
@@ -884,11 +884,11 @@ namespace FendaTec
 
                         #endregion
                         #region DESC_ARAB1
-                        DataTable ttt3 = DCL.SelectData(@"select CODE, DESC_ARAB from DESC_ARAB1 order by CODE ");
-                        if (ttt3.Rows.Count != 0)
+                        DataTable idTypes = DCL.SelectData(@"select CODE, DESC_ARAB from DESC_ARAB1 order by CODE ");
+                        if (idTypes.Rows.Count != 0)
                         {
-                            Program.DataTable_ListIDS_DESC_ARAB1 = ttt3;
-                            Program.DataTable_ListIDS_DESC_ARAB2 = ttt3;
+                            Program.DataTable_ListIDS_DESC_ARAB1 = idTypes;
+                            Program.DataTable_ListIDS_DESC_ARAB2 = idTypes;
                         }
                         else
                         {
@@ -997,7 +997,7 @@ namespace FendaTec
                             {
                                 methodInvoker2 = delegate ()
                                 {
-                                    get_Rootobject.dpd();
+                                    get_Rootobject.ShowRefusal();
                                 };
                             }
                             Invoke(methodInvoker2);

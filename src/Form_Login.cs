@@ -695,14 +695,14 @@ namespace FendaTec
                 num = num_Rand.Next(10000, 100000000);
                 string userText = (string)this.Invoke(new Func<string>(() => txtusername.Text));
                 string passText = (string)this.Invoke(new Func<string>(() => txtPass.Text));
-                string kkkkk = userText + Convert.ToString(num);
+                string loginKey = userText + Convert.ToString(num);
                 object objP = new
                 {
                     login_user = userText,
                     login_pass = passText,
                     infopc = info_pc,
                     branchesvalue = Program.Branches_ID,
-                    key = kkkkk,
+                    key = loginKey,
                     macAddres = Program.MAC_Address,
                     appVer = Program.AppVer,
                     PCNAME = Program.PCNAME

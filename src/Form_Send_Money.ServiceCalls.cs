@@ -129,7 +129,7 @@ namespace FendaTec
             return Convert.ToString(value).Replace("'", "''");
         }
 
-        public void R23()
+        public void POSReceiptCount()
         {
             // The user and the branch are passed in that order, each as a quoted literal.
             DataTable resultS = Program.execute_SQL.GetData("SP_Trxcards_Remit_POSReceptCount_SELECT '" + Sql_Quote(Program.ID_User) + "','" + Sql_Quote(Program.Branches_ID) + "'");
@@ -255,7 +255,7 @@ namespace FendaTec
            
 
         }
-        public void A1() 
+        public void FindSenderById() 
         {
             // A NULL issue or expiry date comes back as the text 1900-01-01. That is never blank,
             // so the checks at the two date steps below always overwrite the held dates when a row
@@ -376,7 +376,7 @@ namespace FendaTec
                 }
             }
         }
-        public void A2()
+        public void FindBeneficiaryById()
         {
            
             // Unlike the sender lookup, no ISNULL is applied here. A NULL column reads as an empty

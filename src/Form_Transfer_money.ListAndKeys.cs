@@ -93,8 +93,8 @@ namespace FendaTec
                 if (result != "[]")
                 {
 
-                    ds rr = new ds();
-                    rr.clk = this;
+                    ListReply rr = new ListReply();
+                    rr.form = this;
                     rr.resultS = JsonConvert.DeserializeObject<DataTable>(result);
 
                     // Only the first row's ResCode is read. Reading Rows[0] on a table with no
@@ -138,9 +138,9 @@ namespace FendaTec
                         try
                         {
 
-                            // rr.cll is run on the UI thread and completes before the grid is
+                            // rr.HandToForm is run on the UI thread and completes before the grid is
                             // unbound.
-                            this.Invoke(new MethodInvoker(rr.cll));
+                            this.Invoke(new MethodInvoker(rr.HandToForm));
                             this.Invoke((MethodInvoker)delegate {
                                 try
                                 {
@@ -938,9 +938,9 @@ namespace FendaTec
                         });
                         try
                         {
-                            // rr.clm runs only after the headers, order and visibility above are
+                            // rr.ShowCount runs only after the headers, order and visibility above are
                             // in place.
-                            this.Invoke(new MethodInvoker(rr.clm));
+                            this.Invoke(new MethodInvoker(rr.ShowCount));
 
                         }
                         catch { }

@@ -201,7 +201,7 @@ namespace FendaTec
 
                 // The fourth argument 2 is what separates approval from rollback, which sends 5 to
                 // the same DeskBr_APPROV_REMIT endpoint.
-                object input_Remit = new cj<string, string, string, int, int, string, string, string, string, string, string, string, string>(Program.Branches_ID, Program.ID_User.ToString().Trim(), REMIT_CODE.Text.Trim(), 2, 1, Program.PCNAME, Program.MAC_Address, Program.Computer_Name, Environment.UserName, Program.IP_Address, Program.ID_MotherBoard, Program.ID_MAC, Program.TELL_ID);
+                object input_Remit = new ApproveRemitRequest<string, string, string, int, int, string, string, string, string, string, string, string, string>(Program.Branches_ID, Program.ID_User.ToString().Trim(), REMIT_CODE.Text.Trim(), 2, 1, Program.PCNAME, Program.MAC_Address, Program.Computer_Name, Environment.UserName, Program.IP_Address, Program.ID_MotherBoard, Program.ID_MAC, Program.TELL_ID);
                 Class2 cl = new Class2();
                 resultData = cl.api_Process("DeskBr_APPROV_REMIT", input_Remit);
                 try
@@ -285,7 +285,7 @@ namespace FendaTec
 
 
             // This call is the same as the approval call except that it sends 5 instead of 2.
-            object input_Remit = new cj<string, string, string, int, int, string, string, string, string, string, string, string, string>(Program.Branches_ID, Program.ID_User.ToString().Trim(), REMIT_CODE.Text.Trim(), 5, 1, Program.PCNAME, Program.MAC_Address, Program.Computer_Name, Environment.UserName, Program.IP_Address, Program.ID_MotherBoard, Program.ID_MAC, Program.TELL_ID);
+            object input_Remit = new ApproveRemitRequest<string, string, string, int, int, string, string, string, string, string, string, string, string>(Program.Branches_ID, Program.ID_User.ToString().Trim(), REMIT_CODE.Text.Trim(), 5, 1, Program.PCNAME, Program.MAC_Address, Program.Computer_Name, Environment.UserName, Program.IP_Address, Program.ID_MotherBoard, Program.ID_MAC, Program.TELL_ID);
             Class2 cl = new Class2();
             resultData = cl.api_Process("DeskBr_APPROV_REMIT", input_Remit);
             try
@@ -367,7 +367,7 @@ namespace FendaTec
                 {
                     // The input is built through Invoke so that Get_Name_h and PRMTYPE are read on
                     // the UI thread, in step with the handlers that set them.
-                    input = new bu<string, string, string, string, string, string, string, string, string, string, string, string>(Program.ID_User, Program.Branches_ID, Get_Name_h, PRMTYPE, Program.PCNAME, Program.MAC_Address, Program.Computer_Name, Environment.UserName, Program.IP_Address, Program.ID_MotherBoard, Program.ID_MAC, Program.TELL_ID);
+                    input = new SendOrBenRequest<string, string, string, string, string, string, string, string, string, string, string, string>(Program.ID_User, Program.Branches_ID, Get_Name_h, PRMTYPE, Program.PCNAME, Program.MAC_Address, Program.Computer_Name, Environment.UserName, Program.IP_Address, Program.ID_MotherBoard, Program.ID_MAC, Program.TELL_ID);
                 }));
 
                 Class2 cl = new Class2();

@@ -246,27 +246,27 @@ namespace FendaTec
             public int Status { get { return _Status; } set { _Status = value; } }
         }
 
-        /// <summary>The list's reply on its way to the grid: cll hands it to the form, clm shows the count.</summary>
-        sealed class ds
+        /// <summary>The list's reply on its way to the grid: HandToForm hands it to the form, ShowCount shows the count.</summary>
+        sealed class ListReply
         {
-            public Form_Transfer_money clk;
+            public Form_Transfer_money form;
             public System.Data.DataTable resultS;
 
-            public void cll()
+            public void HandToForm()
             {
-                clk.dt_view = resultS;
+                form.dt_view = resultS;
             }
 
-            public void clm()
+            public void ShowCount()
             {
-                clk.label_RemitCount.Text = clk.dt_view.Rows.Count.ToString();
+                form.label_RemitCount.Text = form.dt_view.Rows.Count.ToString();
             }
         }
 
         /// <summary>The request of DeskBr_APPROV_REMIT, as Form_Transfer_moneyAccount names its values.</summary>
-        sealed class cj<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13>
+        sealed class ApproveRemitRequest<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13>
         {
-            public cj(T1 BRANCH_ID, T2 ID_USER, T3 REMIT_CODE, T4 REMIT_STEP, T5 REMIT_PROCESS, T6 PC_NAME, T7 MAC_ADDRESS, T8 Computer_Name, T9 NET_USER_NAME, T10 IP_address, T11 iD_motherboard, T12 iD_mac, T13 TELL_ID)
+            public ApproveRemitRequest(T1 BRANCH_ID, T2 ID_USER, T3 REMIT_CODE, T4 REMIT_STEP, T5 REMIT_PROCESS, T6 PC_NAME, T7 MAC_ADDRESS, T8 Computer_Name, T9 NET_USER_NAME, T10 IP_address, T11 iD_motherboard, T12 iD_mac, T13 TELL_ID)
             {
                 this.BRANCH_ID = BRANCH_ID; this.ID_USER = ID_USER; this.REMIT_CODE = REMIT_CODE; this.REMIT_STEP = REMIT_STEP; this.REMIT_PROCESS = REMIT_PROCESS;
                 this.PC_NAME = PC_NAME; this.MAC_ADDRESS = MAC_ADDRESS; this.Computer_Name = Computer_Name; this.NET_USER_NAME = NET_USER_NAME;
@@ -288,9 +288,9 @@ namespace FendaTec
         }
 
         /// <summary>The request of DeskBr_GetDataSendOrBen, as Form_Transfer_moneyAccount names its values.</summary>
-        sealed class bu<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12>
+        sealed class SendOrBenRequest<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12>
         {
-            public bu(T1 ID_USER, T2 BRANCH_ID, T3 PARM_NAME, T4 PARM_TYPE, T5 PC_NAME, T6 MAC_ADDRESS, T7 Computer_Name, T8 NET_USER_NAME, T9 IP_address, T10 iD_motherboard, T11 iD_mac, T12 TELL_ID)
+            public SendOrBenRequest(T1 ID_USER, T2 BRANCH_ID, T3 PARM_NAME, T4 PARM_TYPE, T5 PC_NAME, T6 MAC_ADDRESS, T7 Computer_Name, T8 NET_USER_NAME, T9 IP_address, T10 iD_motherboard, T11 iD_mac, T12 TELL_ID)
             {
                 this.ID_USER = ID_USER; this.BRANCH_ID = BRANCH_ID; this.PARM_NAME = PARM_NAME; this.PARM_TYPE = PARM_TYPE;
                 this.PC_NAME = PC_NAME; this.MAC_ADDRESS = MAC_ADDRESS; this.Computer_Name = Computer_Name; this.NET_USER_NAME = NET_USER_NAME;

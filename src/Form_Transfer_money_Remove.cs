@@ -574,11 +574,11 @@ namespace FendaTec
                     }
                     catch { }
                     // A PaidCurrName that parses as an integer is passed to Program.S_Curr_Name
-                    // and replaced by its result. Any other text is kept, and xxx becomes 1 when
+                    // and replaced by its result. Any other text is kept, and notCode becomes 1 when
                     // parsing fails.
-                    int xxx = 0;
-                    try { int xxxx1 = int.Parse(PaidCurrName.Text.Trim()); } catch { xxx = 1; }
-                    if (xxx == 0) { PaidCurrName.Text = Program.S_Curr_Name(Dt_log.Rows[0]["PaidCurrName"].ToString()); }
+                    int notCode = 0;
+                    try { int.Parse(PaidCurrName.Text.Trim()); } catch { notCode = 1; }
+                    if (notCode == 0) { PaidCurrName.Text = Program.S_Curr_Name(Dt_log.Rows[0]["PaidCurrName"].ToString()); }
 
                     try
                     {

@@ -183,11 +183,11 @@ namespace FendaTec
         /// </summary>
         sealed class OnEvent
         {
-            public Form_Transfer_updateNew csv;
+            public Form_Transfer_updateNew form;
             public DataTable resultS;
 
             /// <summary>The reply says there is nothing to list: its message is shown.</summary>
-            public void csw()
+            public void ShowNoData()
             {
                 try
                 {
@@ -197,17 +197,17 @@ namespace FendaTec
             }
 
             /// <summary>The reply's rows become the list the grid is bound to, and are counted.</summary>
-            public void csx()
+            public void BindList()
             {
-                csv.dt_view = resultS;
-                csv.label_RemitCount.Text = resultS.Rows.Count.ToString();
+                form.dt_view = resultS;
+                form.label_RemitCount.Text = resultS.Rows.Count.ToString();
             }
 
             /// <summary>Rows picked from the previous list are let go before the grid is rebound.</summary>
-            public void csy()
+            public void ReleaseSelection()
             {
-                csv.check_SelectAll_Sync.Checked = false;
-                csv.dGV.ClearSelection();
+                form.check_SelectAll_Sync.Checked = false;
+                form.dGV.ClearSelection();
             }
         }
     }

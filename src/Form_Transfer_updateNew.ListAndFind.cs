@@ -100,11 +100,11 @@ namespace FendaTec
                     MethodInvoker m = null;
                     MethodInvoker mm = null;
 
-                    // The parsed table and this form are handed to F_View_DT. Its csw, csx and csy
+                    // The parsed table and this form are handed to F_View_DT. Its ShowNoData, BindList and ReleaseSelection
                     // delegates then run on the UI thread through Invoke.
                     OnEvent F_View_DT = new OnEvent();
 
-                    F_View_DT.csv = this;
+                    F_View_DT.form = this;
 
                     // Newtonsoft builds the DataTable from a JSON array of objects and takes each
                     // column's type from the first row's values.
@@ -113,7 +113,7 @@ namespace FendaTec
                     try
                     {
                         // A first row whose ResCode is "0" marks an empty result: the count is set
-                        // to "0", the grid is cleared, csw runs, and the method returns before any
+                        // to "0", the grid is cleared, ShowNoData runs, and the method returns before any
                         // rebinding. If the reply has no ResCode column or no rows, the exception
                         // is ignored and processing falls through to the row-count check.
                         if (F_View_DT.resultS.Rows[0]["ResCode"].ToString() == "0")
@@ -134,7 +134,7 @@ namespace FendaTec
                             
                             this.Invoke(W55);
 
-                                 W = new MethodInvoker(F_View_DT.csw);
+                                 W = new MethodInvoker(F_View_DT.ShowNoData);
                                
                             this.Invoke(W);
                             return;
@@ -150,7 +150,7 @@ namespace FendaTec
 
                         try
                         {
-                               m = new MethodInvoker(F_View_DT.csx);
+                               m = new MethodInvoker(F_View_DT.BindList);
 
                             this.Invoke(m);
                         }
@@ -160,11 +160,11 @@ namespace FendaTec
 
                         try
                         {
-                               mm = new MethodInvoker(F_View_DT.csy);
+                               mm = new MethodInvoker(F_View_DT.ReleaseSelection);
                             this.Invoke(mm);
 
 
-                            // After csx and csy run, the grid is unbound and all its columns are
+                            // After BindList and ReleaseSelection run, the grid is unbound and all its columns are
                             // removed before it is rebound to dt_view. This regenerates the bound
                             // columns, and the action button column added at the end appears only
                             // once per load instead of piling up on each refresh.

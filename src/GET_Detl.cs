@@ -114,12 +114,12 @@ namespace FendaTec
             public string SendApprove { get; set; }
         }
 
-        /// <summary>Holds a login reply for the UI thread; dpd shows the server's message of a refused login.</summary>
+        /// <summary>Holds a login reply for the UI thread; ShowRefusal shows the server's message of a refused login.</summary>
         public class Get_Rootobject1
         {
             public Rootobject Rootobject1;
 
-            public void dpd()
+            public void ShowRefusal()
             {
                 CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", Rootobject1.Msg);
             }
