@@ -827,18 +827,18 @@ string stResult = ee.api_Process("getSellBuyExchRate", param);
 JObject stat = JObject.Parse(stResult);
 // A status of "1" means the service returned rates. Any other status is shown as the service
 // message and returned as-is. Callers treat "0" or "" as a failure.
-if (((object)stat["status"]).ToString() == "1")
+if (stat["status"].ToString() == "1")
 {
 
 // The rate fields are overwritten only on success, so a failed lookup leaves the previous pair's
 // rates and band in place.
-oper_math = System.Convert.ToInt16((object)stat["oper_math"]);
-s_rate = System.Convert.ToDouble((object)stat["s_rate"]);
-s_min_rate = System.Convert.ToDouble((object)stat["s_min_rate"]);
-s_max_rate = System.Convert.ToDouble((object)stat["s_max_rate"]);
-b_rate = System.Convert.ToDouble((object)stat["b_rate"]);
-b_min_rate = System.Convert.ToDouble((object)stat["b_min_rate"]);
-b_max_rate = System.Convert.ToDouble((object)stat["b_max_rate"]);
+oper_math = System.Convert.ToInt16(stat["oper_math"]);
+s_rate = System.Convert.ToDouble(stat["s_rate"]);
+s_min_rate = System.Convert.ToDouble(stat["s_min_rate"]);
+s_max_rate = System.Convert.ToDouble(stat["s_max_rate"]);
+b_rate = System.Convert.ToDouble(stat["b_rate"]);
+b_min_rate = System.Convert.ToDouble(stat["b_min_rate"]);
+b_max_rate = System.Convert.ToDouble(stat["b_max_rate"]);
 
                     // Pass 1 to also write the new rate into the rate field, choosing sell or buy
                     // to match the current transaction side.
@@ -854,14 +854,14 @@ else
 }
 
 }
-return ((object)stat["status"]).ToString();
+return stat["status"].ToString();
 
 }
 else
 {
-MessageBox.Show(((object)stat["stMsg"]).ToString());    
+MessageBox.Show(stat["stMsg"].ToString());    
 
-                    return ((object)stat["status"]).ToString();
+                    return stat["status"].ToString();
 }
 }
 catch (Exception)
