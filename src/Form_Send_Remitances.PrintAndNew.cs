@@ -548,9 +548,9 @@ namespace FendaTec
                 // set_dataSend runs on its own thread so the form stays responsive during the
                 // reload. As a background thread it does not keep the process alive when the
                 // application exits.
-                System.Threading.Thread tOpenPhoto = new System.Threading.Thread(new System.Threading.ThreadStart(set_dataSend));
-                tOpenPhoto.IsBackground = true;
-                tOpenPhoto.Start();
+                System.Threading.Thread tLoadSent = new System.Threading.Thread(new System.Threading.ThreadStart(set_dataSend));
+                tLoadSent.IsBackground = true;
+                tLoadSent.Start();
             }
             catch
             {

@@ -295,9 +295,9 @@ namespace FendaTec
                 sys_M = 0;
                 this.Invoke((MethodInvoker)(() =>
                 {
-                    Thread Search_Thread = new Thread(Send_Sync_LAT);
-                    Search_Thread.IsBackground = true;
-                    Search_Thread.Start();
+                    Thread Sync_Thread = new Thread(Send_Sync_LAT);
+                    Sync_Thread.IsBackground = true;
+                    Sync_Thread.Start();
                 }));
 
             }
