@@ -297,42 +297,42 @@ namespace FendaTec
         {
             try
             {
-            Random rnd = new Random();
-            int randNum = rnd.Next(10000, 100000000);
+                Random rnd = new Random();
+                int randNum = rnd.Next(10000, 100000000);
 
-            string uni = Program.AgntCode + Convert.ToString(randNum);
-            dynamic input = null;
-            // Invoke blocks until the delegate has run on the UI thread, so input is assigned
-            // before the next statement uses it on the worker thread.
-            this.Invoke((MethodInvoker)(() =>
-            {
-                input = new
-                {
-                    V_UniqCode = Program.AgntCode,
-                    V_Branches_ID = Program.Branches_ID,
-                    V_FromCodeID = Program.Currency_ID,
-                    V_ToCodeID = FEE_CUR_CODE.SelectedValue.ToString() == null ? "" : FEE_CUR_CODE.SelectedValue.ToString(),
-                    V_FromAgent = Program.UniqCode,
-                    V_ToAgent = ""
-                };
-            }));
-            this.Invoke((MethodInvoker)(() =>
-            {
-                button_Save.Enabled = false;
-            }));
-            //Start Class2
-            string result = cl.api_Process1("DeskBr_GET_Exch", input);
-            if (result != "[]")
-            {
-                Root_get_exch Country = JsonConvert.DeserializeObject<Root_get_exch>(result);
+                string uni = Program.AgntCode + Convert.ToString(randNum);
+                dynamic input = null;
+                // Invoke blocks until the delegate has run on the UI thread, so input is assigned
+                // before the next statement uses it on the worker thread.
                 this.Invoke((MethodInvoker)(() =>
                 {
-                    // The field is written inside Invoke so every write to the *_EXCH values
-                    // happens on the UI thread. FEE_CUR_CODE_SelectedIndexChanged resets the same
-                    // fields on that thread.
-                    FeeAmount_R_EXCH = Convert.ToDouble(Country.Table[0].FeeAmount);
+                    input = new
+                    {
+                        V_UniqCode = Program.AgntCode,
+                        V_Branches_ID = Program.Branches_ID,
+                        V_FromCodeID = Program.Currency_ID,
+                        V_ToCodeID = FEE_CUR_CODE.SelectedValue.ToString() == null ? "" : FEE_CUR_CODE.SelectedValue.ToString(),
+                        V_FromAgent = Program.UniqCode,
+                        V_ToAgent = ""
+                    };
                 }));
-            }
+                this.Invoke((MethodInvoker)(() =>
+                {
+                    button_Save.Enabled = false;
+                }));
+                //Start Class2
+                string result = cl.api_Process1("DeskBr_GET_Exch", input);
+                if (result != "[]")
+                {
+                    Root_get_exch Country = JsonConvert.DeserializeObject<Root_get_exch>(result);
+                    this.Invoke((MethodInvoker)(() =>
+                    {
+                        // The field is written inside Invoke so every write to the *_EXCH values
+                        // happens on the UI thread. FEE_CUR_CODE_SelectedIndexChanged resets the same
+                        // fields on that thread.
+                        FeeAmount_R_EXCH = Convert.ToDouble(Country.Table[0].FeeAmount);
+                    }));
+                }
             }
             catch
             {
