@@ -15,21 +15,8 @@ namespace FendaTec
     {
         private void sellChoice_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                // The rate box is reset to the chosen side's rate before the two leave handlers run,
-                // so they recalculate from that rate and not from the one typed for the other side.
-                // Any exception is swallowed, so switching sides never shows an error.
-                if (this.BuyChoice.Checked)
-                    this.exchRate.Text = this.b_rate.ToString();
-                else
-                    this.exchRate.Text = this.s_rate.ToString();
-                this.tra_amount_Leave(sender, e);
-                this.exchRate_Leave(sender, e);
-            }
-            catch (Exception ex)
-            {
-            }
+            // Either radio's change loads the chosen side's rate and recomputes, as BuyChoice's does.
+            this.BuyChoice_CheckedChanged(sender, e);
         }
 
         private void button_Save_Click(object sender, EventArgs e)
