@@ -38,7 +38,6 @@ namespace FendaTec
             // The "/" in a custom format is the culture's date separator, so the invariant culture
             // is used to keep slashes and the Gregorian calendar whatever the machine culture is.
             string d = fromDate.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
-            d = d.Replace("-", "/");
 
             // The chosen date travels in the branch_id field, and app_flag goes out as
             // approve_flag. The rest of the payload identifies the teller, branch and workstation.

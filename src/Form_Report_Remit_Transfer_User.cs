@@ -68,9 +68,9 @@ namespace FendaTec
                 DateTime FDate = FromDate.Value; DateTime TDate9 = toDate.Value;
                 // Both reports send the same P_Flag and P_value. The report kind is chosen later
                 // only by the layout file, and the sent or paid direction by the API name. The
-                // dates are formatted with "/" as the separator. The Replace covers cultures where
-                // "/" in the format string comes out as "-".
-                var parameters_ = new { P_UserName_Log = Program.ID_User, P_Flag = "1", P_REF_User = Program.ID_User, P_ID_Branch = Program.Branches_ID, P_value = "2", OPT2 = cod_g, fromDate = FromDate.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture).Replace("-", "/"), toDate = toDate.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture).Replace("-", "/"), PCNAME = Program.PCNAME, MAC_Address = Program.MAC_Address, Computer_Name = Program.Computer_Name, OPT3 = Environment.UserName, IP_Address = Program.IP_Address, ID_MotherBoard = Program.ID_MotherBoard, ID_MAC = Program.ID_MAC, TELL_ID = Program.TELL_ID };
+                // dates are formatted with "/" as the separator, in the invariant culture so that
+                // no machine culture turns it into "-".
+                var parameters_ = new { P_UserName_Log = Program.ID_User, P_Flag = "1", P_REF_User = Program.ID_User, P_ID_Branch = Program.Branches_ID, P_value = "2", OPT2 = cod_g, fromDate = FromDate.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture), toDate = toDate.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture), PCNAME = Program.PCNAME, MAC_Address = Program.MAC_Address, Computer_Name = Program.Computer_Name, OPT3 = Environment.UserName, IP_Address = Program.IP_Address, ID_MotherBoard = Program.ID_MotherBoard, ID_MAC = Program.ID_MAC, TELL_ID = Program.TELL_ID };
                 Class2 cls = new Class2(); string dt1e = "";
                 if (radioButton1.Checked == true)
                 {
@@ -221,7 +221,7 @@ namespace FendaTec
                 // The totals request sends a smaller set of machine fields than the detailed one,
                 // but the same date range and the same flags. The data set is filtered and
                 // summarised by the totals layout.
-                var parameters_ = new { P_UserName_Log = Program.ID_User, P_Flag = "1", P_REF_User = Program.ID_User, P_ID_Branch = Program.Branches_ID, P_value = "2", OPT2 = cod_g, fromDate = FromDate.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture).Replace("-", "/"), toDate = toDate.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture).Replace("-", "/"), MAC_Address = Program.MAC_Address, PCNAME = Program.PCNAME };
+                var parameters_ = new { P_UserName_Log = Program.ID_User, P_Flag = "1", P_REF_User = Program.ID_User, P_ID_Branch = Program.Branches_ID, P_value = "2", OPT2 = cod_g, fromDate = FromDate.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture), toDate = toDate.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture), MAC_Address = Program.MAC_Address, PCNAME = Program.PCNAME };
                 Class2 cls = new Class2(); string dt1e = "";
                 if (radioButton1.Checked == true)
                 {

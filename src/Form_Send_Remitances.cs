@@ -244,7 +244,7 @@ namespace FendaTec
                         P_REMIT_S = Program.AgntCode + Convert.ToString(new Random().Next(10000, 100000000)),
                         P_REMIT_SEQ = "0",
                         P_CHK_ALL_USER = check_All_User.Checked ? "1" : "0",
-                        P_DATE_T = REMIT_DATE_Find.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).Replace("-", "/"),
+                        P_DATE_T = REMIT_DATE_Find.Value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture),
                         P_PC_NAME = Program.PCNAME,
                         P_MAC_ADDC = Program.MAC_Address,
                         p_IP_PS = Program.Computer_Name,

@@ -51,9 +51,8 @@ namespace FendaTec
 
                     // Built inside Invoke because it reads controls. Invoke waits for the
                     // delegate, so input is set before the service call below. AllUsers is "1"
-                    // when check_All_User is ticked, otherwise "0". In the "yyyy/MM/dd" pattern,
-                    // "/" stands for the culture's date separator. A culture using "-" would
-                    // produce "yyyy-MM-dd", and the Replace turns that back into slashes.
+                    // when check_All_User is ticked, otherwise "0". The date is formatted in the
+                    // invariant culture, so it is always sent as yyyy/MM/dd.
                     input = new
                     {
                         TrxUser = Program.ID_User,
@@ -68,7 +67,7 @@ namespace FendaTec
 
                         ServiceName = "3_1",
                         ChekSumKey = Rnumber,
-                        FromDate = REMIT_DATE_Find.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture).Replace("-", "/"),
+                        FromDate = REMIT_DATE_Find.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture),
                         AllUsers = check_All,
 
                         PcName = Program.PCNAME,

@@ -52,7 +52,7 @@ namespace FendaTec
                         PROCESS_TYPE_ID = Srvc.SelectedValue,
                         ServiceCode = "3_1",
                         msgno = MSGNO_ID,
-                        RemitDate = REMIT_DATE_Find.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture).Replace("-", "/") ,
+                        RemitDate = REMIT_DATE_Find.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture) ,
                         Check_All_User = CJ,
 
                         PcName = Program.PCNAME,

@@ -73,11 +73,10 @@ namespace FendaTec
                         Show = "0";
                     }
 
-                    // In a custom format string, "/" is the culture's date separator. On a culture
-                    // that uses "-", the output would be yyyy-MM-dd, and the Replace turns it back
-                    // into yyyy/MM/dd.
+                    // The date is formatted in the invariant culture, so it is always sent as
+                    // yyyy/MM/dd.
                     input = new
-                    { USERID = Program.ID_User, TempID = Program.ID_User, BranchSys = Program.Branches_ID, SendOrPaid = "1", BranchId = "0", ServiceCode = Srvc.SelectedValue, GlobalCode = "3_2", TransKey = REMIT_COD_AND_NO, RowAffect = 0, TransactionDate = REMIT_DATE_Find.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture).Replace("-", "/"), Show = Show, PcName = Program.PCNAME, MAC_Address = Program.MAC_Address, Computer_Name = Program.Computer_Name, WinUser = System.Environment.UserName, IP_Address = Program.IP_Address, ID_MotherBoard = Program.ID_MotherBoard, ID_MAC = Program.ID_MAC, TELL_ID = Program.TELL_ID };
+                    { USERID = Program.ID_User, TempID = Program.ID_User, BranchSys = Program.Branches_ID, SendOrPaid = "1", BranchId = "0", ServiceCode = Srvc.SelectedValue, GlobalCode = "3_2", TransKey = REMIT_COD_AND_NO, RowAffect = 0, TransactionDate = REMIT_DATE_Find.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture), Show = Show, PcName = Program.PCNAME, MAC_Address = Program.MAC_Address, Computer_Name = Program.Computer_Name, WinUser = System.Environment.UserName, IP_Address = Program.IP_Address, ID_MotherBoard = Program.ID_MotherBoard, ID_MAC = Program.ID_MAC, TELL_ID = Program.TELL_ID };
 
                 });
                 Class2 cs = new Class2();

@@ -75,7 +75,7 @@ namespace FendaTec
                         P_REMIT_S = h_Last_SEQ,
                         P_REMIT_SEQ = "0",
                         P_CHK_ALL_USER = P_CHK_ALL_USR,
-                        P_DATE_T = REMIT_DATE_Find.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture).Replace("-", "/"),
+                        P_DATE_T = REMIT_DATE_Find.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture),
                         P_PC_NAME = Program.PCNAME,
                         P_MAC_ADDC = Program.MAC_Address,
                         p_IP_PS = Program.Computer_Name,
