@@ -820,6 +820,11 @@ namespace FendaTec
         {
             try
             {
+                if (Program.REMITCNCL == 0)
+                {
+                    CLS_MessagBox.Messag_Data_Resualt_iformatin("Empty_Filed", "ليس لديك صلاحية لإلغاء الحوالات");
+                    return;
+                }
                 Form_Transfer_money_Remove Data = new Form_Transfer_money_Remove();
                 if (tab_show(Data.Text) == false)
                 { AddNewTab(Data); }
@@ -1064,7 +1069,8 @@ namespace FendaTec
             Form_Login From_login = new Form_Login();
             From_login.ShowDialog();
             From_login.Dispose();
-
+            Strip_Branches_Name.Text = Program.Branches_Name;
+            Strip_UserName.Text = Program.name_User;
         }
 
 

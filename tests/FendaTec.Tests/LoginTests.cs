@@ -144,9 +144,27 @@ namespace FendaTec.Tests
                 Assert.False(Ui.Get<ToolStripMenuItem>(main, "Menu_Send_Money").Available);
                 Assert.True(Ui.Get<ToolStripMenuItem>(main, "Menu_Transfer_money").Available);
                 Assert.Equal("أحمد الصراف", Ui.Get<ToolStripStatusLabel>(main, "Strip_UserName").Text);
+
+                // The cancel menu refuses a user without REMITCNCL, as its siblings refuse theirs.
+                int tabs = Program.tbc.TabCount;
+                Ui.Dialogs.Clear();
+                Ui.Invoke(main, "Menu_Form_Transfer_money_Remove_Click");
+                Assert.Contains(Ui.Dialogs, d => d.Contains("ليس لديك صلاحية لإلغاء الحوالات"));
+                Assert.Equal(tabs, Program.tbc.TabCount);
+
+                // Logging off and in as another user shows that user.
+                Ui.Answer = f =>
+                {
+                    var login = f as Form_Login;
+                    if (login != null) Fill(login, "admin", (string)Ui.Server.User("admin")["Password"]);
+                    return true;
+                };
+                Ui.Invoke(main, "Menu_LogOff_Click");
+                Assert.Equal("مدير النظام", Ui.Get<ToolStripStatusLabel>(main, "Strip_UserName").Text);
             }
             finally
             {
+                Program.state_log = "no";
                 Ui.Answer = answer;
                 main.Dispose();
             }
