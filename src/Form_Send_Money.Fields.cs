@@ -70,8 +70,9 @@ namespace FendaTec
             /// fields, the three BEN_ values fill beneficiary fields, and anything else fills
             /// nothing. Runs on a worker thread, so every control write goes through Invoke.
             /// </summary>
-            public void Get_Name_BenORSender()
+            public void Get_Name_BenORSender(string Get_Name_h, string PRMTYPE)
             {
+                object input = null;
                 try
                 {
                     //******** Invoke *********
@@ -324,9 +325,10 @@ namespace FendaTec
                 // lookup does not keep the process alive after exit.
                 try
                 {
-                    // The thread reads Get_Name_h and PRMTYPE when it builds the request, so
-                    // callers set both before starting it.
-                    Thread Thread_Where = new Thread(Get_Name_BenORSender) { IsBackground = true };
+                    // Callers set Get_Name_h and PRMTYPE before starting it. The thread gets its
+                    // own copies, so a later Leave cannot change what it asks for or fills.
+                    string name = Get_Name_h, type = PRMTYPE;
+                    Thread Thread_Where = new Thread(() => Get_Name_BenORSender(name, type)) { IsBackground = true };
                     Thread_Where.Start();
                 }
                 catch { }
@@ -371,7 +373,7 @@ namespace FendaTec
                 {
                     // With any country value other than "967", Tab leads to the beneficiary card
                     // button. With "967" it goes to GlobalCode instead.
-                    if (COUNTRY.SelectedValue.ToString() != "967")
+                    if (Convert.ToString(COUNTRY.SelectedValue) != "967")
                     {
                         button_show_Data_BenCard.Focus();
                     }
@@ -469,9 +471,9 @@ namespace FendaTec
                     if ((tab == true))
                     {
                         // Same country rule on the sender side: any value other than "967" goes to
-                        // the sender card button, and "967" goes to BEN_MOBILE. A null
-                        // SelectedValue throws here, and the outer catch skips the focus move.
-                        if (COUNTRY.SelectedValue.ToString() != "967")
+                        // the sender card button, and "967" goes to BEN_MOBILE. With no country
+                        // chosen it goes to the sender card button.
+                        if (Convert.ToString(COUNTRY.SelectedValue) != "967")
                         {
                             button_show_Data_SendCard.Focus();
                         }
@@ -1332,8 +1334,8 @@ namespace FendaTec
         #region "PURPOSE_DESCRIPTION_KeyDown"
             private void PURPOSE_DESCRIPTION_KeyDown(object sender, KeyEventArgs e)
             {
-                // Enter in the description saves straight away.
-                if (e.KeyCode == Keys.Enter)
+                // Enter in the description saves straight away, while saving is enabled.
+                if (e.KeyCode == Keys.Enter && button_Save.Enabled)
                 {
                     button_Save_Click(sender, e);
                 }

@@ -374,13 +374,15 @@ namespace FendaTec
         {
             BEN_MOBILE.BackColor = Color.YellowGreen;
         }
-        public void Get_Name_BenORSender()
+        public void Get_Name_BenORSender(string Get_Name_h, string PRMTYPE)
         {
+            object input = null;
             try
             {
                 // The request object is built inside Invoke, so it is assigned on the UI thread
                 // before the remote call below runs on this worker thread. Get_Name_h and PRMTYPE
-                // are read at that moment, not when the thread was started.
+                // are this look-up's own, copied when the thread was started, so a later Leave
+                // cannot change what it asks for or which party it fills.
                 this.Invoke((MethodInvoker)(() =>
                {
                    input = new
@@ -494,7 +496,8 @@ namespace FendaTec
         {
             try
             {
-                Thread thread_Get_Data_BEN = new Thread(Get_Name_BenORSender);
+                string name = Get_Name_h, type = PRMTYPE;
+                Thread thread_Get_Data_BEN = new Thread(() => Get_Name_BenORSender(name, type));
                 // Background thread, so a pending lookup never keeps the process alive after the
                 // form closes.
                 thread_Get_Data_BEN.IsBackground = true;
@@ -539,7 +542,7 @@ namespace FendaTec
             {
                 // For any country value other than "967", focus goes to the card-details button.
                 // For "967", the global card code is entered next.
-                if (COUNTRY.SelectedValue.ToString() != "967")
+                if (Convert.ToString(COUNTRY.SelectedValue) != "967")
                 {
                     button_show_Data_BenCard.Focus();
                 }
@@ -636,7 +639,7 @@ namespace FendaTec
 
                     if (tab)
                     {
-                        if (COUNTRY.SelectedValue.ToString() != "967")
+                        if (Convert.ToString(COUNTRY.SelectedValue) != "967")
                         {
                             button_show_Data_SendCard.Focus();
                         }
@@ -1478,9 +1481,9 @@ namespace FendaTec
 
         private void PURPOSE_DESCRIPTION_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Enter)
+            if ((e.KeyCode == Keys.Return || e.KeyCode == Keys.Enter) && button_Save.Enabled)
             {
-                // Enter in the last field submits the transfer directly.
+                // Enter in the last field submits the transfer directly, while it can be saved.
                 button_Save_Click(sender, e);
             }
         }

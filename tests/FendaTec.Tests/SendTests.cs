@@ -94,13 +94,18 @@ namespace FendaTec.Tests
             Ui.Invoke(form, "button_Save_Click");
             Assert.NotNull(Saved(form));
 
+            // The beneficiary's box is left while the sender's look-up still waits: each fills its own party.
             form = Open();
             C<TextBox>(form, "SENDER_MOBILE").Text = "777222333";
             Ui.Invoke(form, "SENDER_NAME_Leave", C<TextBox>(form, "SENDER_MOBILE"), EventArgs.Empty);
-            Assert.True(Ui.WaitFor(() => C<TextBox>(form, "SENDER_NAME").Text == "عبدالله ناصر"));
             C<TextBox>(form, "BEN_MOBILE").Text = "733222333";
             Ui.Invoke(form, "BEN_MOBILE_Leave");
-            Assert.True(Ui.WaitFor(() => C<TextBox>(form, "BEN_NAME").Text == "منى علي"));
+            Assert.True(Ui.WaitFor(() => C<TextBox>(form, "SENDER_NAME").Text == "عبدالله ناصر" && C<TextBox>(form, "BEN_NAME").Text == "منى علي"));
+
+            // Tab out of the address with no country chosen moves on.
+            C<ComboBox>(form, "COUNTRY").SelectedIndex = -1;
+            Ui.Invoke(form, "COUNTRY_PreviewKeyDown", C<TextBox>(form, "BEN_ADDRESS"), new PreviewKeyDownEventArgs(Keys.Tab));
+            Ui.Invoke(form, "BEN_ADDRESS_Leave");
         }
 
         [Fact]
@@ -157,6 +162,12 @@ namespace FendaTec.Tests
             Assert.Equal("سمير حسن", C<TextBox>(form, "SENDER_NAME").Text);
             Assert.Equal("70000", C<TextBox>(form, "ORIGINATION_AMOUNT").Text);
             Assert.True(C<Button>(form, "button_Print").Enabled);
+
+            // Enter in the description of the shown remittance saves nothing.
+            int sent = Ui.Server.Table("remittances").Count;
+            Ui.Invoke(form, "PURPOSE_DESCRIPTION_KeyDown", C<TextBox>(form, "PURPOSE_DESCRIPTION"), new KeyEventArgs(Keys.Enter));
+            Assert.Equal(sent, Ui.Server.Table("remittances").Count);
+            Assert.Equal(code, C<TextBox>(form, "REMIT_CODE").Text);
         }
 
         [Fact]
