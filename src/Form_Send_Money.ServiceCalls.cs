@@ -470,9 +470,9 @@ namespace FendaTec
 
                     try
                     {
-                        if (BEN_RECID_ISSUE_DATE.Trim() == "" && resultS.Rows[0]["BEN_ISSUE_PLACE"].ToString().Trim() != "")
+                        if (BEN_ISSUE_PLACE.Trim() == "" && resultS.Rows[0]["BEN_ISSUE_PLACE"].ToString().Trim() != "")
                         {
-                            BEN_RECID_ISSUE_DATE = resultS.Rows[0]["BEN_ISSUE_PLACE"].ToString();
+                            BEN_ISSUE_PLACE = resultS.Rows[0]["BEN_ISSUE_PLACE"].ToString();
                         }
                     }
                     catch

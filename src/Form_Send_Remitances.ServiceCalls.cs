@@ -417,9 +417,9 @@ namespace FendaTec
                             catch { }
                             try
                             {
-                                if (resultS.Rows[0]["BEN_ISSUE_PLACE"].ToString().Trim() != "")
+                                if (resultS.Rows[0]["BEN_ISSUE_DATE"].ToString().Trim() != "")
                                 {
-                                    BEN_RECID_ISSUE_DATE = resultS.Rows[0]["BEN_ISSUE_PLACE"].ToString();
+                                    BEN_RECID_ISSUE_DATE = resultS.Rows[0]["BEN_ISSUE_DATE"].ToString();
                                 }
                             }
                             catch { }
@@ -433,9 +433,9 @@ namespace FendaTec
                             catch { }
                             try
                             {
-                                if (BEN_RECID_ISSUE_DATE.Trim() == "" && resultS.Rows[0]["BEN_ISSUE_PLACE"].ToString().Trim() != "")
+                                if (BEN_ISSUE_PLACE.Trim() == "" && resultS.Rows[0]["BEN_ISSUE_PLACE"].ToString().Trim() != "")
                                 {
-                                    BEN_RECID_ISSUE_DATE = resultS.Rows[0]["BEN_ISSUE_PLACE"].ToString();
+                                    BEN_ISSUE_PLACE = resultS.Rows[0]["BEN_ISSUE_PLACE"].ToString();
                                 }
 
                             }
