@@ -134,7 +134,7 @@ namespace FendaTec
             }
             catch
             {
-
+                return;
             }
             try
             {

@@ -243,7 +243,7 @@ namespace FendaTec
                 button_Print.Enabled = false;
 
             }
-            catch { }
+            catch { return; }
             Form_Report_View pv = new Form_Report_View();
             try
             {
