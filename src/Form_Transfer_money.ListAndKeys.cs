@@ -87,8 +87,8 @@ namespace FendaTec
                 // Called on the worker thread, outside Invoke, so the UI thread is not held while
                 // the service answers.
                 string result = serv.api_Process("DeskBr_Remit_Branch_PAID", input);
-                // Only the exact text "[]" counts as empty. Then nothing on the form is touched,
-                // and the grid keeps whatever it showed before.
+                // Only the exact text "[]" counts as empty. Then the grid is emptied and the count
+                // is 0, so no earlier search's rows are shown as this one's.
                 if (result != "[]")
                 {
 
@@ -966,6 +966,10 @@ namespace FendaTec
 
                     }
 
+                }
+                else
+                {
+                    this.Invoke((MethodInvoker)delegate { dGV.DataSource = null; label_RemitCount.Text = "0"; });
                 }
             }
             catch { }

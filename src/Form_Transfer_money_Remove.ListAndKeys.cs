@@ -81,8 +81,8 @@ namespace FendaTec
                 });
                 Class2 cs = new Class2();
                 string result = cs.api_Process("DeskBr_Remit_Branch_PAID", input);
-                // The literal "[]" means the service returned no rows, and the whole update is
-                // skipped. Any other text is deserialized as a table.
+                // The literal "[]" means the service returned no rows: the grid is emptied and
+                // the count is 0. Any other text is deserialized as a table.
                 if (result != "[]")  // الحصول علي بيانات الحوالة الواردة 
                 {
                     MethodInvoker method = null;
@@ -321,6 +321,10 @@ namespace FendaTec
                         try { this.Invoke((MethodInvoker)delegate { try { this.Refresh(); } catch { } }); } catch { }
                     }
 
+                }
+                else
+                {
+                    this.Invoke((MethodInvoker)delegate { dGV.DataSource = null; label_RemitCount.Text = "0"; });
                 }
             }
             catch { }
